@@ -1,7 +1,6 @@
 using System;
 using ST.Items.ApplicationBusinessRules.UseCase;
 using ST.Items.Entities;
-using UniRx.Triggers;
 using UnityEngine;
 using UnityEngine.UI;
 using Zenject;

@@ -1,7 +1,5 @@
 using System;
 using Arbor;
-using Arbor.Callbacks;
-using Arbor.VariableReferences;
 using UnityEngine;
 using ST.Items.Entities;
 using ST.Items.Domain.UseCase;
@@ -12,7 +10,16 @@ namespace ST.Items.Controller;
 
 public class AddItemController : MonoBehaviour
 {
+    [Inject]
     IAddItemUseCase _addItemInteractor;
+
+    public AddItemController()
+    {
+    }
+
+    public AddItemController(IntPtr pointer) : base(pointer)
+    {
+    }
 
     /// <summary>
     /// Forwards the id and category unchanged; no checks on either value happen here.

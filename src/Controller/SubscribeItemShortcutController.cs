@@ -1,3 +1,4 @@
+using System;
 using ST.Items.Domain.Interactor;
 using static Il2CppInterop.Runtime.Il2CppException;
 

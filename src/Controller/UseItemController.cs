@@ -1,9 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Attributes;
 
 namespace ST.Items.Controller
 {

@@ -1,13 +1,10 @@
 using System;
 using ST.Items.Domain.UseCase;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using ST.Items.Domain;
 using Il2CppSystem.Collections.Generic;
 using ST.Items.Domain.DataAccessInterface;
 using Il2CppInterop.Runtime;
-using ST.Items.Domain.Monads;
 
 namespace ST.Items.Database
 {

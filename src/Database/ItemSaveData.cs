@@ -1,13 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Injection;
 using ST.Items.Entities;
-using Il2CppInterop.Runtime.Attributes;
 
 namespace ST.Items.Database;
 
@@ -74,6 +69,15 @@ public sealed class ItemSaveData : Il2CppSystem.ValueType
 		NativeFieldInfoPtr_itemCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemSaveData>.NativeClassPtr, "itemCount");
 		NativeFieldInfoPtr_warehouseItemCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemSaveData>.NativeClassPtr, "warehouseItemCount");
 		NativeMethodInfoPtr__ctor_Public_Void_Guid_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemSaveData>.NativeClassPtr, 100663368);
+	}
+
+	/// <summary>
+	/// Allocates a new native value with every field zero, as a value type is before its fields
+	/// are set.
+	/// </summary>
+	public ItemSaveData()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemSaveData>.NativeClassPtr))
+	{
 	}
 
 	/// <summary>

@@ -42,8 +42,8 @@ public class PlayerItemSaveDataAccessor : IItemSaver
         // file.
         var playerItemSaveData = statusManager.buildSaveData(f => new ItemSaveData()
         {
-            itemID = f.ItemModel.itemId,
-            itemQuantity = f.ItemQuantity,
+            itemGuid = f.ItemModel.itemId,
+            itemCount = f.ItemQuantity,
         });
 
         // The elapsed time and the raised slot limit are stored alongside the item list, so they

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using ST.Items.Entities;
 using UnityEngine;
 

@@ -2,18 +2,14 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using CriwareExtensions;
 using UnityEngine;
 using TMPro;
 using Cysharp.Threading.Tasks;
 using ST.Items.Domain;
-using ST.Inputs.Domain;
 using Zenject;
 using ST.UI.Domain;
-using ST.Save.ABR;
 
 namespace ST.Items.View;
 

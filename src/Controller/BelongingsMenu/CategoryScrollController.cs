@@ -1,12 +1,9 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
 using ST.Items.Domain.Interactor;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using Range = Il2CppSystem.Range;
 
 namespace ST.Items.Controller.BelongingsMenu
 {

@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using ST.Items.ApplicationBusinessRules.Interactor;
 using ST.Items.Domain.UseCase;
 using UnityEngine.UI;

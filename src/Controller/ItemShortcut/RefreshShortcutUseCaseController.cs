@@ -1,13 +1,9 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using Il2CppSystem.Collections;
 using ST.Items.Domain.UseCase;
-using ST.Items.Entities.Dto;
 using UnityEngine.InputSystem;
-using Range = Il2CppSystem.Range;
 
 namespace ST.Items.Controller.ItemShortcut
 { 

@@ -17,7 +17,8 @@ namespace MELRERO.Items.View
         
         public virtual void Refresh(OutGameItemViewModel viewModel)
         {
-            
+            _lastModel = viewModel;
+            OnSelect(null);
         }
 
         public void OnDisable()

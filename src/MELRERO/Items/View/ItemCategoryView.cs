@@ -1,4 +1,4 @@
-using MELRERO.Items.Controller.BelongingsMenu;
+using ST.Items.Controller.BelongingsMenu;
 using UnityEngine;
 using UnityEngine.UI;
 

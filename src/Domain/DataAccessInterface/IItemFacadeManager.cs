@@ -1,0 +1,9 @@
+namespace ST.Items.Domain.DataAccessInterface
+{
+    /// <summary>
+    /// Keeps the items the player holds.
+    /// </summary>
+    public interface IItemFacadeManager
+    {
+    }
+}
