@@ -47,6 +47,17 @@ public class SubscribeItemShortcutController : Il2CppSystem.Object
 		RaiseExceptionIfNecessary(exc);
 	}
 
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public virtual unsafe void Send(Il2CppSystem.Guid guid)
+	{
+		IntPtr exc = default(IntPtr);
+		void** ptr = stackalloc void*[1];
+		// The Guid is passed by value: the slot holds the address of this copy.
+		*ptr = &guid;
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Send_Public_Virtual_Final_New_Void_Guid_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		RaiseExceptionIfNecessary(exc);
+	}
+
 	static SubscribeItemShortcutController()
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<SubscribeItemShortcutController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("ST.Items.View.dll", "ST.Items.Controller", "SubscribeItemShortcutController");

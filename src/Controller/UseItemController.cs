@@ -19,6 +19,16 @@ namespace ST.Items.Controller
             Il2CppException.RaiseExceptionIfNecessary(deref__exc);
         }
 
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe void Send(Il2CppSystem.Guid guid)
+        {
+            IntPtr* ptr = stackalloc IntPtr[1];
+            // The Guid is passed by value: the slot holds the address of this copy.
+            ptr[0] = (IntPtr)(&guid);
+            IL2CPP.il2cpp_runtime_invoke(UseItemController.NativeMethodInfoPtr_Send_Public_Virtual_Final_New_Void_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr deref__exc);
+            Il2CppException.RaiseExceptionIfNecessary(deref__exc);
+        }
+
         /// <summary>
         /// Runs before any constructor, so the class pointer is set before the default constructor
         /// allocates.

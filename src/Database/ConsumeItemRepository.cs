@@ -81,6 +81,18 @@ namespace ST.Items.Database
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
+		[CallerCount(0)]
+		public virtual unsafe IConsumeItemUseCase GetConsumeUseCase(Il2CppSystem.Guid itemId)
+		{
+			IntPtr zero;
+			// The Guid is passed by value: the slot holds the address of this copy.
+			IntPtr* ptrs = stackalloc IntPtr[1];
+			ptrs[0] = (IntPtr)(&itemId);
+			IntPtr valuePtr = IL2CPP.il2cpp_runtime_invoke(ConsumeItemRepository.NativeMethodInfoPtr_GetConsumeUseCase_Public_Virtual_Final_New_IConsumeItemUseCase_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out zero);
+			Il2CppException.RaiseExceptionIfNecessary(zero);
+			return valuePtr == IntPtr.Zero ? null : new IConsumeItemUseCase(valuePtr);
+		}
+
 		public ConsumeItemRepository(IntPtr pointer) : base(pointer)
 		{
 		}

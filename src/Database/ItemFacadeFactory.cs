@@ -17,6 +17,21 @@ namespace ST.Items.Database
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        [CallerCount(0)]
+        public static unsafe ST.Items.Entities.ItemFacade CreateItemFacade(int itemCount, int warehouseItemCount, RawItemData rawItemData)
+        {
+            IntPtr exception;
+            // A static method has no receiver. The two counts are by-value arguments, so their
+            // slots hold their addresses; the item data is passed as its object pointer.
+            IntPtr* arguments = stackalloc IntPtr[3];
+            arguments[0] = (IntPtr)(&itemCount);
+            arguments[1] = (IntPtr)(&warehouseItemCount);
+            arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(rawItemData);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItemFacade_Public_Static_ItemFacade_Int32_Int32_RawItemData_0, IntPtr.Zero, (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : new ST.Items.Entities.ItemFacade(result);
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_CreateItemFacade_Public_Static_ItemFacade_Int32_Int32_RawItemData_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         /// <summary>

@@ -142,6 +142,90 @@ public class ItemFacadeManager : Il2CppSystem.Object
 		return (intPtr2 != 0) ? new Il2CppSystem.Collections.Generic.IEnumerable<ItemFacade>(intPtr3) : null;
 	}
 
+	[CallerCount(0)]
+	public virtual unsafe ItemFacade GetItem(Il2CppSystem.Guid guid)
+	{
+		nint exc;
+		// The Guid is passed by value: the slot holds the address of this copy.
+		nint* intPtr = stackalloc nint[1];
+		*intPtr = (nint)(&guid);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItem_Public_Virtual_Final_New_ItemFacade_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr2 != 0) ? new ItemFacade(intPtr2) : null;
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe ItemFacade CreateItem(Il2CppSystem.Guid guid)
+	{
+		nint exc;
+		// The Guid is passed by value: the slot holds the address of this copy.
+		nint* intPtr = stackalloc nint[1];
+		*intPtr = (nint)(&guid);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItem_Public_Virtual_Final_New_ItemFacade_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr2 != 0) ? new ItemFacade(intPtr2) : null;
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void SetItem(Il2CppSystem.Guid guid, ItemFacade itemFacade)
+	{
+		nint exc;
+		// The Guid slot holds the address of its copy; the facade is passed as its object pointer.
+		nint* intPtr = stackalloc nint[2];
+		intPtr[0] = (nint)(&guid);
+		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(itemFacade);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetItem_Public_Virtual_Final_New_Void_Guid_ItemFacade_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe IItemPickable GetItemPickable(Il2CppSystem.Guid guid)
+	{
+		nint exc;
+		// The Guid is passed by value: the slot holds the address of this copy.
+		nint* intPtr = stackalloc nint[1];
+		*intPtr = (nint)(&guid);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemPickable_Public_Virtual_Final_New_IItemPickable_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr2 != 0) ? new IItemPickable(intPtr2) : null;
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe IConsumableItem GetConsumableItem(Il2CppSystem.Guid guid)
+	{
+		nint exc;
+		// The Guid is passed by value: the slot holds the address of this copy.
+		nint* intPtr = stackalloc nint[1];
+		*intPtr = (nint)(&guid);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetConsumableItem_Public_Virtual_Final_New_IConsumableItem_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr2 != 0) ? new IConsumableItem(intPtr2) : null;
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe IItemCountInformation GetCountInformation(Il2CppSystem.Guid guid)
+	{
+		nint exc;
+		// The Guid is passed by value: the slot holds the address of this copy.
+		nint* intPtr = stackalloc nint[1];
+		*intPtr = (nint)(&guid);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCountInformation_Public_Virtual_Final_New_IItemCountInformation_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr2 != 0) ? new IItemCountInformation(intPtr2) : null;
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe IItemInformation GetItemInformation(Il2CppSystem.Guid guid)
+	{
+		nint exc;
+		// The Guid is passed by value: the slot holds the address of this copy.
+		nint* intPtr = stackalloc nint[1];
+		*intPtr = (nint)(&guid);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemInformation_Public_Virtual_Final_New_IItemInformation_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr2 != 0) ? new IItemInformation(intPtr2) : null;
+	}
+
 	/// <summary>
 	/// Wraps an existing native object without running the native constructor.
 	/// </summary>

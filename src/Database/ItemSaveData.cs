@@ -81,6 +81,21 @@ public sealed class ItemSaveData : Il2CppSystem.ValueType
 	}
 
 	/// <summary>
+	/// Allocates a new native value and lets the native constructor fill it from the arguments,
+	/// each passed by the address of its copy.
+	/// </summary>
+	public unsafe ItemSaveData(Il2CppSystem.Guid itemGuid, int itemCount, int warehouseItemCount)
+		: this()
+	{
+		void** args = stackalloc void*[3];
+		args[0] = &itemGuid;
+		args[1] = &itemCount;
+		args[2] = &warehouseItemCount;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Guid_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
 	/// Wraps an existing native record by pointer. The field values are read live from that native
 	/// memory.
 	/// </summary>

@@ -94,6 +94,26 @@ namespace ST.Items.Database
                 // assumes the call returned a box and not a null pointer.
                 return *(int*) IL2CPP.il2cpp_object_unbox(intPtr);
             }
+            [CallerCount(0)]
+            set
+            {
+                // The new cursor is a by-value argument, so the argument array holds its address.
+                var valuePtr = (IntPtr) (&value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurCursor_Public_set_Void_Int32_0,
+                    Il2CppObjectBaseToPtrNotNull(this), (void**) (&valuePtr), out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe ItemShortcut(int length) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemShortcut>
+            .NativeClassPtr))
+        {
+            var intPtr = (IntPtr) (&length);
+            IL2CPP.il2cpp_runtime_invoke(
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0,
+                Il2CppObjectBaseToPtrNotNull(this), (void**) (&intPtr), out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(8)]
@@ -108,6 +128,20 @@ namespace ST.Items.Database
             IL2CPP.il2cpp_runtime_invoke(
                 NativeMethodInfoPtr__ctor_Public_Void_List_1_Guid_0,
                 Il2CppObjectBaseToPtrNotNull(this), (void**) (&intPtr), out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        /// <summary>
+        /// Puts the item into the given place through the native method.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe void ReplaceEntity(int index, Guid item)
+        {
+            var args = stackalloc IntPtr[2];
+            args[0] = (IntPtr) (&index);
+            args[1] = (IntPtr) (&item);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceEntity_Public_Void_Int32_Guid_0,
+                Il2CppObjectBaseToPtrNotNull(this), (void**) args, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

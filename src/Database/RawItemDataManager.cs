@@ -33,6 +33,19 @@ public class RawItemDataManager : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    [CallerCount(0)]
+    public unsafe RawItemData GetItemRawData(Il2CppSystem.Guid guid)
+    {
+        IntPtr exc = default(IntPtr);
+        // The Guid is passed by value: the slot holds the address of this copy.
+        IntPtr* ptr = stackalloc IntPtr[1];
+        ptr[0] = (IntPtr)(&guid);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemRawData_Public_RawItemData_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        // A zero result means no item has that id, and gives null.
+        return (intPtr != IntPtr.Zero) ? new RawItemData(intPtr) : null;
+    }
+
     static RawItemDataManager()
     {
         Il2CppClassPointerStore<RawItemDataManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Items.View.dll", "ST.Items.Database", "RawItemDataManager");

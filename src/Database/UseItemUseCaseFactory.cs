@@ -42,6 +42,20 @@ public class UseItemUseCaseFactory : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
+    public unsafe ST.Items.Domain.UseCase.IConsumeItemUseCase GetConsumeItemUseCase(Il2CppSystem.Guid guid, IConsumableItem consumableItem)
+    {
+        IntPtr exc = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[2];
+        // The Guid is passed by value, its slot holding the address of this copy; the consumable
+        // item is passed as its object pointer.
+        ptr[0] = (IntPtr)(&guid);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)consumableItem);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetConsumeItemUseCase_Public_IConsumeItemUseCase_Guid_IConsumableItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return (intPtr == IntPtr.Zero) ? null : new ST.Items.Domain.UseCase.IConsumeItemUseCase(intPtr);
+    }
+
+    [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 868718, XrefRangeEnd = 868729, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe GameObject CreatePrefab(RawItemData rawItemData, IConsumableItem consumableItem)
     {
@@ -71,7 +85,6 @@ public class UseItemUseCaseFactory : Il2CppSystem.Object
         // Method pointers are bound by metadata token, so these numbers must match the loaded
         // assembly.
         NativeMethodInfoPtr__ctor_Public_Void_DiContainer_RawItemDataManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UseItemUseCaseFactory>.NativeClassPtr, 100663421);
-        // This pointer is resolved but no wrapper method here calls it.
         NativeMethodInfoPtr_GetConsumeItemUseCase_Public_IConsumeItemUseCase_Guid_IConsumableItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UseItemUseCaseFactory>.NativeClassPtr, 100663422);
         NativeMethodInfoPtr_CreatePrefab_Private_GameObject_RawItemData_IConsumableItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UseItemUseCaseFactory>.NativeClassPtr, 100663423);
     }

@@ -54,6 +54,17 @@ public class ConsumeItemView : MonoBehaviour
 		ST.Items.View.ConsumeItemView.NativeMethodInfoPtr_Consume_Public_Virtual_Final_New_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ST.Items.View.ConsumeItemView>.NativeClassPtr, 100663297);
 		ST.Items.View.ConsumeItemView.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ST.Items.View.ConsumeItemView>.NativeClassPtr, 100663298);
     }
+	[CallerCount(0)]
+	public virtual unsafe void Consume(bool isConsumed, bool isUsable)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		// Both flags are by-value arguments, so each slot holds the address of its bool.
+		args[0] = (IntPtr)(&isConsumed);
+		args[1] = (IntPtr)(&isUsable);
+		IL2CPP.il2cpp_runtime_invoke(ST.Items.View.ConsumeItemView.NativeMethodInfoPtr_Consume_Public_Virtual_Final_New_Void_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		if (exc != System.IntPtr.Zero)
+			throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
+	}
 	public unsafe global::CriwareExtensions.SerializedSoundData consumeSound
 	{
 		get

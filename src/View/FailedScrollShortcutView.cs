@@ -51,6 +51,16 @@ public class FailedScrollShortcutView : MonoBehaviour
 		ST.Items.View.FailedScrollShortcutView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ST.Items.View.FailedScrollShortcutView>.NativeClassPtr, 100663299);
 		ST.Items.View.FailedScrollShortcutView.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ST.Items.View.FailedScrollShortcutView>.NativeClassPtr, 100663300);
     }
+	[CallerCount(0)]
+	public virtual unsafe void Refresh(bool isFailed)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		// The flag is a by-value argument, so its slot holds the address of the bool.
+		args[0] = (IntPtr)(&isFailed);
+		IL2CPP.il2cpp_runtime_invoke(ST.Items.View.FailedScrollShortcutView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		if (exc != System.IntPtr.Zero)
+			throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
+	}
 	public unsafe global::CriwareExtensions.SerializedSoundData failedScrollSound
 	{
 		get

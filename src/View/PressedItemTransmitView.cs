@@ -115,6 +115,18 @@ public class PressedItemTransmitView : UnityEngine.MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    [CallerCount(0)]
+    public unsafe virtual void Refresh(Il2CppSystem.Guid guid)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc;
+        // The Guid is passed by value: the argument list is the address of this copy's address.
+        IntPtr guidPtr = (IntPtr)(&guid);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&guidPtr), out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Wraps an existing native object without running any constructor. The property getters build
     /// wrappers this way.

@@ -69,6 +69,16 @@ public class ChangeCategoryController : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	[CallerCount(0)]
+	public unsafe void ChangeCategory(int categoryNumber)
+	{
+		nint exc;
+		// The number is a by-value argument, so its slot holds the address of the int.
+		nint* ptr = stackalloc nint[1] { (nint)(&categoryNumber) };
+		IL2CPP.il2cpp_runtime_invoke(ChangeCategoryController.NativeMethodInfoPtr_ChangeCategory_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static ChangeCategoryController()
 	{
 		Il2CppClassPointerStore<ChangeCategoryController>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Items.View.dll", "ST.Items.Controller.BelongingsMenu", "ChangeCategoryController");

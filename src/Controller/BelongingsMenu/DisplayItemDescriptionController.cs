@@ -20,6 +20,16 @@ namespace ST.Items.Controller.BelongingsMenu
             // letting it pass unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_returnvalue_pointer);
         }
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe void Send(Il2CppSystem.Guid guid)
+        {
+            IntPtr il2cpp_method_returnvalue_pointer;
+            IntPtr* il2cpp_method_params = stackalloc IntPtr[1];
+            // The Guid is passed by value: the slot holds the address of this copy.
+            *il2cpp_method_params = (IntPtr)(&guid);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Send_Public_Virtual_Final_New_Void_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_params, out il2cpp_method_returnvalue_pointer);
+            Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_returnvalue_pointer);
+        }
         private static readonly IntPtr NativeFieldInfoPtr__displayItemDescriptionUseCase;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IDisplayItemDescriptionUseCase_0;
         private static readonly IntPtr NativeMethodInfoPtr_Send_Public_Virtual_Final_New_Void_Guid_0;

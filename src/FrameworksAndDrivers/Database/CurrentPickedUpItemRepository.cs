@@ -17,10 +17,6 @@ public class CurrentPickedUpItemRepository : Il2CppSystem.Object
 
 	private static readonly nint NativeFieldInfoPtr__stageId;
 
-	/// <summary>
-	/// The Save handle is resolved but no managed Save wrapper is exposed here; only Load can be
-	/// called.
-	/// </summary>
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_IStageDataStorage_IStageId_0;
 
 	private static readonly nint NativeMethodInfoPtr_Save_Public_Virtual_Final_New_Void_String_Boolean_0;
@@ -64,6 +60,17 @@ public class CurrentPickedUpItemRepository : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(stageDataStorage);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(stageId);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IStageDataStorage_IStageId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void Save(string pickUpItemId, bool isPickedUp)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(pickUpItemId);
+		// The flag is a by-value argument, so its slot holds the address of the bool.
+		args[1] = (IntPtr)(&isPickedUp);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Virtual_Final_New_Void_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
