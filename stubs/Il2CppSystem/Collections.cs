@@ -1,5 +1,6 @@
 // Stand-in for the game's native collections (Il2CppSystem.Collections.Generic). A collection is a
-// native object whose contents it keeps itself, so every wrapper of the same pointer sees them.
+// native object whose contents it keeps itself, so every wrapper of the same pointer sees them;
+// a native delegate keeps its method the same way.
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
@@ -93,13 +94,13 @@ namespace Il2CppSystem.Collections.Generic
 
         private System.Collections.Generic.Dictionary<TKey, TValue> Items => NativeContents.Of<System.Collections.Generic.Dictionary<TKey, TValue>>(Pointer);
 
-        public int Count => Items.Count;
-
         public TValue this[TKey key]
         {
             get => Items[key];
             set => Items[key] = value;
         }
+
+        public System.Collections.Generic.IEnumerable<TValue> Values => Items.Values;
 
         public bool TryGetValue(TKey key, out TValue value)
         {

@@ -53,11 +53,22 @@ namespace Il2CppSystem
         }
     }
 
+    /// <summary>A native delegate: a native object that keeps the method it calls.</summary>
     public class Action<T> : Il2CppSystem.Object
     {
         public Action(IntPtr pointer)
             : base(pointer)
         {
+        }
+
+        public Action(System.Action<T> method)
+            : base(Il2CppSystem.Collections.Generic.NativeContents.New(Il2CppInterop.Runtime.Il2CppClassPointerStore<Action<T>>.NativeClassPtr, method))
+        {
+        }
+
+        public void Invoke(T obj)
+        {
+            Il2CppSystem.Collections.Generic.NativeContents.Of<System.Action<T>>(Pointer)(obj);
         }
     }
 

@@ -1,6 +1,10 @@
 using System;
-using Il2CppInterop.Runtime;
+using System.Linq;
+using ItemsHost;
+using ST.Items.Database;
+using ST.Items.Entities;
 using Xunit;
+using NativeGuid = Il2CppSystem.Guid;
 
 // Native bodies are registered per method for the whole process, so the tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -8,27 +12,35 @@ using Xunit;
 namespace ST.Items.View.Tests;
 
 /// <summary>
-/// What the tests do in the game's place: register native bodies and make native values.
+/// The items that the tests make, in an item database that runs the game's code.
 /// </summary>
-internal static unsafe class Native
+internal static class Fixture
 {
-    public static void Body<T>(long token, NativeMethod body)
+    public static (RawItemDataManager Database, RawItemData Potion, RawItemData Herb) Items()
     {
-        IL2CPP.RegisterMethodBody(Il2CppClassPointerStore<T>.NativeClassPtr, token, body);
+        GameCode.ItemDatabase();
+        var database = new RawItemDatabase();
+        RawItemData potion = Item("Potion", 1), herb = Item("Herb", 2);
+        database.itemRawData.Add(potion);
+        database.itemRawData.Add(herb);
+        return (new RawItemDataManager(database.itemRawData), potion, herb);
     }
 
-    public static IntPtr Box<T>(T value) where T : unmanaged
+    private static RawItemData Item(string name, int category)
     {
-        return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
+        return new RawItemData { _cachedGuid = new NativeGuid(Guid.NewGuid()), itemName = name, itemCategory = (ItemCategory)category, maxItemCapacityOnHand = 10 * category, itemSprite = Game.New<UnityEngine.Sprite>() };
     }
 
-    public static T Arg<T>(void** args, int index) where T : unmanaged
+    public static ItemShortcut Shortcut(params NativeGuid[] items)
     {
-        return *(T*)args[index];
+        var ids = new Il2CppSystem.Collections.Generic.List<NativeGuid>();
+        foreach (NativeGuid item in items)
+            ids.Add(item);
+        return new ItemShortcut(ids);
     }
 
-    public static IntPtr New<T>()
+    public static Guid[] Ids(Il2CppSystem.Collections.Generic.IReadOnlyList<NativeGuid> items)
     {
-        return IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+        return Enumerable.Range(0, items.Count).Select(i => (Guid)items[i]).ToArray();
     }
 }
