@@ -145,25 +145,15 @@ public class ItemFacadeManager : Il2CppSystem.Object
 	[CallerCount(0)]
 	public virtual unsafe ItemFacade GetItem(Il2CppSystem.Guid guid)
 	{
-		nint exc;
-		// The Guid is passed by value: the slot holds the address of this copy.
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = (nint)(&guid);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItem_Public_Virtual_Final_New_ItemFacade_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr2 != 0) ? new ItemFacade(intPtr2) : null;
+		nint intPtr = InvokeWithGuid(NativeMethodInfoPtr_GetItem_Public_Virtual_Final_New_ItemFacade_Guid_0, guid);
+		return (intPtr != 0) ? new ItemFacade(intPtr) : null;
 	}
 
 	[CallerCount(0)]
 	public virtual unsafe ItemFacade CreateItem(Il2CppSystem.Guid guid)
 	{
-		nint exc;
-		// The Guid is passed by value: the slot holds the address of this copy.
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = (nint)(&guid);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateItem_Public_Virtual_Final_New_ItemFacade_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr2 != 0) ? new ItemFacade(intPtr2) : null;
+		nint intPtr = InvokeWithGuid(NativeMethodInfoPtr_CreateItem_Public_Virtual_Final_New_ItemFacade_Guid_0, guid);
+		return (intPtr != 0) ? new ItemFacade(intPtr) : null;
 	}
 
 	[CallerCount(0)]
@@ -181,49 +171,43 @@ public class ItemFacadeManager : Il2CppSystem.Object
 	[CallerCount(0)]
 	public virtual unsafe IItemPickable GetItemPickable(Il2CppSystem.Guid guid)
 	{
-		nint exc;
-		// The Guid is passed by value: the slot holds the address of this copy.
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = (nint)(&guid);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemPickable_Public_Virtual_Final_New_IItemPickable_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr2 != 0) ? new IItemPickable(intPtr2) : null;
+		nint intPtr = InvokeWithGuid(NativeMethodInfoPtr_GetItemPickable_Public_Virtual_Final_New_IItemPickable_Guid_0, guid);
+		return (intPtr != 0) ? new IItemPickable(intPtr) : null;
 	}
 
 	[CallerCount(0)]
 	public virtual unsafe IConsumableItem GetConsumableItem(Il2CppSystem.Guid guid)
 	{
-		nint exc;
-		// The Guid is passed by value: the slot holds the address of this copy.
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = (nint)(&guid);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetConsumableItem_Public_Virtual_Final_New_IConsumableItem_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr2 != 0) ? new IConsumableItem(intPtr2) : null;
+		nint intPtr = InvokeWithGuid(NativeMethodInfoPtr_GetConsumableItem_Public_Virtual_Final_New_IConsumableItem_Guid_0, guid);
+		return (intPtr != 0) ? new IConsumableItem(intPtr) : null;
 	}
 
 	[CallerCount(0)]
 	public virtual unsafe IItemCountInformation GetCountInformation(Il2CppSystem.Guid guid)
 	{
-		nint exc;
-		// The Guid is passed by value: the slot holds the address of this copy.
-		nint* intPtr = stackalloc nint[1];
-		*intPtr = (nint)(&guid);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCountInformation_Public_Virtual_Final_New_IItemCountInformation_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr2 != 0) ? new IItemCountInformation(intPtr2) : null;
+		nint intPtr = InvokeWithGuid(NativeMethodInfoPtr_GetCountInformation_Public_Virtual_Final_New_IItemCountInformation_Guid_0, guid);
+		return (intPtr != 0) ? new IItemCountInformation(intPtr) : null;
 	}
 
 	[CallerCount(0)]
 	public virtual unsafe IItemInformation GetItemInformation(Il2CppSystem.Guid guid)
 	{
+		nint intPtr = InvokeWithGuid(NativeMethodInfoPtr_GetItemInformation_Public_Virtual_Final_New_IItemInformation_Guid_0, guid);
+		return (intPtr != 0) ? new IItemInformation(intPtr) : null;
+	}
+
+	/// <summary>
+	/// Calls a look-up that takes one Guid, passed by value: the slot holds the address of this
+	/// copy. Gives the native result, zero when there is none.
+	/// </summary>
+	private unsafe nint InvokeWithGuid(nint method, Il2CppSystem.Guid guid)
+	{
 		nint exc;
-		// The Guid is passed by value: the slot holds the address of this copy.
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = (nint)(&guid);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemInformation_Public_Virtual_Final_New_IItemInformation_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return (intPtr2 != 0) ? new IItemInformation(intPtr2) : null;
+		return result;
 	}
 
 	/// <summary>
