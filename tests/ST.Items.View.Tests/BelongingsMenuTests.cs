@@ -67,5 +67,9 @@ public class BelongingsMenuTests
         bagView.OnSelect(null);
 
         Assert.Equal("1", bagView.count.text);
+        bagView.OnSelect(null);
+        bagView.OnDisable();
+        model.Count.Value = 5;
+        Assert.Equal("1", bagView.count.text);
     }
 }

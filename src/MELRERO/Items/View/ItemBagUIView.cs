@@ -33,7 +33,8 @@ namespace MELRERO.Items.View
 
         public virtual void OnSelect(UnityEngine.EventSystems.BaseEventData eventData)
         {
-            // Each selection gets a new container, which OnDisable later releases.
+            // Each selection releases the previous container and gets a new one, which OnDisable later releases.
+            _disposable?.Clear();
             _disposable = new CompositeDisposable();
             InternalRefresh(_lastModel, _disposable);
         }
