@@ -13,10 +13,10 @@ namespace ST.Items.Controller
         {
             // Allocation alone leaves native fields unset, so the native constructor must run on
             // the new object before it is used.
-            IL2CPP.il2cpp_runtime_invoke(UseItemController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr deref__exc);
-            // Native exceptions arrive only through deref__exc and are rethrown here as managed
+            IL2CPP.il2cpp_runtime_invoke(UseItemController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            // Native exceptions arrive only through exc and are rethrown here as managed
             // exceptions.
-            Il2CppException.RaiseExceptionIfNecessary(deref__exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -25,8 +25,8 @@ namespace ST.Items.Controller
             IntPtr* ptr = stackalloc IntPtr[1];
             // The Guid is passed by value: the slot holds the address of this copy.
             ptr[0] = (IntPtr)(&guid);
-            IL2CPP.il2cpp_runtime_invoke(UseItemController.NativeMethodInfoPtr_Send_Public_Virtual_Final_New_Void_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr deref__exc);
-            Il2CppException.RaiseExceptionIfNecessary(deref__exc);
+            IL2CPP.il2cpp_runtime_invoke(UseItemController.NativeMethodInfoPtr_Send_Public_Virtual_Final_New_Void_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

@@ -71,25 +71,25 @@ namespace ST.Items.Database
 		{
 			// Receives any native exception thrown by the constructor; it is rethrown as a managed
 			// exception right after the call.
-			IntPtr zero;
+			IntPtr exc;
 			// Argument order must match the native constructor signature: factory first, then
 			// gateway.
 			IntPtr* ptrs = stackalloc IntPtr[2];
 			ptrs[0] = IL2CPP.Il2CppObjectBaseToPtr(factory);
 			ptrs[1] = IL2CPP.Il2CppObjectBaseToPtr(consumableItemGateway);
-			IL2CPP.il2cpp_runtime_invoke(ConsumeItemRepository.NativeMethodInfoPtr__ctor_Public_Void_UseItemUseCaseFactory_IConsumableItemGateway_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IL2CPP.il2cpp_runtime_invoke(ConsumeItemRepository.NativeMethodInfoPtr__ctor_Public_Void_UseItemUseCaseFactory_IConsumableItemGateway_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		public virtual unsafe IConsumeItemUseCase GetConsumeUseCase(Il2CppSystem.Guid itemId)
 		{
-			IntPtr zero;
+			IntPtr exc;
 			// The Guid is passed by value: the slot holds the address of this copy.
 			IntPtr* ptrs = stackalloc IntPtr[1];
 			ptrs[0] = (IntPtr)(&itemId);
-			IntPtr valuePtr = IL2CPP.il2cpp_runtime_invoke(ConsumeItemRepository.NativeMethodInfoPtr_GetConsumeUseCase_Public_Virtual_Final_New_IConsumeItemUseCase_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr valuePtr = IL2CPP.il2cpp_runtime_invoke(ConsumeItemRepository.NativeMethodInfoPtr_GetConsumeUseCase_Public_Virtual_Final_New_IConsumeItemUseCase_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrs, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return valuePtr == IntPtr.Zero ? null : new IConsumeItemUseCase(valuePtr);
 		}
 

@@ -123,13 +123,13 @@ public class ScrollShortcutView : MonoBehaviour
 		{
 			// MoveNext runs on the struct's data, so the boxed object is unboxed before the call.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr intPtr2 = default(IntPtr);
-			// The method takes no arguments. Any native exception comes back in intPtr2 instead of
+			IntPtr exc;
+			// The method takes no arguments. Any native exception comes back in exc instead of
 			// unwinding through here.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(intPtr), (void**)null, out intPtr2);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(intPtr), (void**)null, out exc);
 			// Re-throws a captured native exception as a managed one; if none was raised, it does
 			// nothing.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
@@ -143,9 +143,9 @@ public class ScrollShortcutView : MonoBehaviour
 			// stateMachine may be null, in which case zero is passed as the single argument.
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
 			*ptr = (void*)value;
-			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static _Refresh_d__5()
@@ -279,11 +279,11 @@ public class ScrollShortcutView : MonoBehaviour
 		// view model throws here.
 		IntPtr value = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)scrollShortcutViewModel));
 		*ptr = (void*)value;
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc;
 		// Calls the native Refresh on this object with the single prepared argument; native
-		// exceptions are captured in intPtr.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_ScrollShortcutViewModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		// exceptions are captured in exc.
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_ScrollShortcutViewModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -294,11 +294,11 @@ public class ScrollShortcutView : MonoBehaviour
 	public unsafe ScrollShortcutView()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ScrollShortcutView>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exc;
 		// The native constructor runs only after allocation. An exception it raises is re-thrown
 		// here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	static ScrollShortcutView()

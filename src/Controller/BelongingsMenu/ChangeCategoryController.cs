@@ -23,10 +23,10 @@ public class ChangeCategoryController : Il2CppSystem.Object
 	{
 		get
 		{
-			nint zero = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Field offsets come from the native field info at runtime, so this read follows the
 			// native layout rather than any managed one.
-			nint num = *(nint*)(zero + IL2CPP.il2cpp_field_get_offset(ChangeCategoryController.NativeFieldInfoPtr__displayItemBagInteractor));
+			nint num = *(nint*)(thisPtr + IL2CPP.il2cpp_field_get_offset(ChangeCategoryController.NativeFieldInfoPtr__displayItemBagInteractor));
 			// A zero pointer reads as null; otherwise a new wrapper is built on every read, so two
 			// reads give different managed objects for the same native one.
 			return (num != 0) ? new DisplayItemBagInteractor(num) : null;
@@ -44,8 +44,8 @@ public class ChangeCategoryController : Il2CppSystem.Object
 	{
 		get
 		{
-			nint zero = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint num = *(nint*)(zero + IL2CPP.il2cpp_field_get_offset(ChangeCategoryController.NativeFieldInfoPtr__display));
+			nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint num = *(nint*)(thisPtr + IL2CPP.il2cpp_field_get_offset(ChangeCategoryController.NativeFieldInfoPtr__display));
 			return (num != 0) ? new IDisplayItemDescriptionUseCase(num) : null;
 		}
 		set

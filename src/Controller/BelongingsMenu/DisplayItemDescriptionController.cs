@@ -10,25 +10,25 @@ namespace ST.Items.Controller.BelongingsMenu
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 37580, RefRangeEnd = 37732, XrefRangeStart = 37580, XrefRangeEnd = 37732, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe DisplayItemDescriptionController(IDisplayItemDescriptionUseCase displayItemDescriptionUseCase) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DisplayItemDescriptionController>.NativeClassPtr))
         {
-            IntPtr il2cpp_method_returnvalue_pointer;
+            IntPtr exc;
             IntPtr* il2cpp_method_params = stackalloc IntPtr[1];
             *il2cpp_method_params = IL2CPP.Il2CppObjectBaseToPtr(displayItemDescriptionUseCase);
             // The managed constructor only allocates the native object; this call runs the native
             // constructor on it, passing the use case as its single argument.
-            IntPtr il2cpp_method_returnvalue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IDisplayItemDescriptionUseCase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_params, out il2cpp_method_returnvalue_pointer);
+            IntPtr il2cpp_method_returnvalue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IDisplayItemDescriptionUseCase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_params, out exc);
             // Turns a native exception raised by the constructor into a managed one instead of
             // letting it pass unnoticed.
-            Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_returnvalue_pointer);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public virtual unsafe void Send(Il2CppSystem.Guid guid)
         {
-            IntPtr il2cpp_method_returnvalue_pointer;
+            IntPtr exc;
             IntPtr* il2cpp_method_params = stackalloc IntPtr[1];
             // The Guid is passed by value: the slot holds the address of this copy.
             *il2cpp_method_params = (IntPtr)(&guid);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Send_Public_Virtual_Final_New_Void_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_params, out il2cpp_method_returnvalue_pointer);
-            Il2CppException.RaiseExceptionIfNecessary(il2cpp_method_returnvalue_pointer);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Send_Public_Virtual_Final_New_Void_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         private static readonly IntPtr NativeFieldInfoPtr__displayItemDescriptionUseCase;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IDisplayItemDescriptionUseCase_0;

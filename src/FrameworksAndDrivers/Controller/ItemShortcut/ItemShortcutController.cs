@@ -19,49 +19,49 @@ namespace ST.Items.FrameworksAndDrivers.Controller.ItemShortcut
 			args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)scrollable);
 			args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)itemScrollRight);
 			args[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)itemScrollLeft);
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			// The managed wrapper above only allocates the native object; the native constructor
 			// runs here on that pointer, so the fields read by the properties below hold their
 			// initial values only after this call returns.
-			IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeMethodInfoPtr__ctor_Public_Void_IScrollShortcutUseCase_InputAction_InputAction_0, this.Pointer, (void**)args, out intPtr);
-			// A non-zero intPtr carries a native exception, which is rethrown as a managed
+			IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeMethodInfoPtr__ctor_Public_Void_IScrollShortcutUseCase_InputAction_InputAction_0, this.Pointer, (void**)args, out exc);
+			// A non-zero exc carries a native exception, which is rethrown as a managed
 			// exception; the object is already allocated at that point, so a failure leaves a
 			// wrapper whose native fields may be partly set.
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 868857, XrefRangeEnd = 868859, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public virtual unsafe void Play()
 		{
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			// Play passes no arguments; whether repeated calls are guarded rests on the native
 			// code and the _isPlaying field, not on this wrapper.
-			IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeMethodInfoPtr_Play_Public_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeMethodInfoPtr_Play_Public_Virtual_Final_New_Void_0, this.Pointer, null, out exc);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 868859, XrefRangeEnd = 868861, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public virtual unsafe void Stop()
 		{
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			// Stop and Play share the same calling pattern; any state change happens entirely in
 			// native code.
-			IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeMethodInfoPtr_Stop_Public_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeMethodInfoPtr_Stop_Public_Virtual_Final_New_Void_0, this.Pointer, null, out exc);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public virtual unsafe void Dispose()
 		{
-			global::System.IntPtr intPtr;
+			global::System.IntPtr exc;
 			// Dispose goes to the native method; the managed wrapper itself stays usable as a
 			// handle, and calls made through it after Dispose reach whatever state the native
 			// object is left in.
-			IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, this.Pointer, null, out exc);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static ItemShortcutController()
@@ -233,9 +233,9 @@ namespace ST.Items.FrameworksAndDrivers.Controller.ItemShortcut
 			public unsafe __c__DisplayClass5_0()
 				: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.__c__DisplayClass5_0>.NativeClassPtr))
 			{
-				global::System.IntPtr intPtr;
-				IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
-				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				global::System.IntPtr exc;
+				IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.__c__DisplayClass5_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out exc);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -248,9 +248,9 @@ namespace ST.Items.FrameworksAndDrivers.Controller.ItemShortcut
 				// conversion throws on a null wrapper instead of handing a zero pointer to native
 				// code.
 				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)a));
-				global::System.IntPtr intPtr;
-				IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__0_Internal_Void_CallbackContext_0, this.Pointer, (void**)args, out intPtr);
-				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				global::System.IntPtr exc;
+				IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__0_Internal_Void_CallbackContext_0, this.Pointer, (void**)args, out exc);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -259,9 +259,9 @@ namespace ST.Items.FrameworksAndDrivers.Controller.ItemShortcut
 			{
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
 				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)a));
-				global::System.IntPtr intPtr;
-				IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__1_Internal_Void_CallbackContext_0, this.Pointer, (void**)args, out intPtr);
-				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				global::System.IntPtr exc;
+				IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__1_Internal_Void_CallbackContext_0, this.Pointer, (void**)args, out exc);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
 			static __c__DisplayClass5_0()
