@@ -13,7 +13,7 @@ public class DisplayItemShortcutController : UnityEngine.MonoBehaviour
     
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 19025, RefRangeEnd = 19315, XrefRangeStart = 19025, XrefRangeEnd = 19315, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCount(290)]
-    public DisplayItemShortcutController() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ST.Items.Controller.DisplayItemShortcutController>.NativeClassPtr)) { unsafe { var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Controller.DisplayItemShortcutController.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
+    public DisplayItemShortcutController() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ST.Items.Controller.DisplayItemShortcutController>.NativeClassPtr)) { unsafe { Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Controller.DisplayItemShortcutController.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
     
     static DisplayItemShortcutController()
     {
@@ -55,7 +55,7 @@ public class DisplayItemShortcutController : UnityEngine.MonoBehaviour
     
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 868908, XrefRangeEnd = 868912, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public void OnEnable() { unsafe { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Controller.DisplayItemShortcutController.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
+    public void OnEnable() { unsafe { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Controller.DisplayItemShortcutController.NativeMethodInfoPtr_OnEnable_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
     
     private static readonly System.IntPtr NativeFieldInfoPtr__useCase;
     private static readonly System.IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;

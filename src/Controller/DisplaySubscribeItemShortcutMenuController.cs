@@ -13,7 +13,7 @@ public class DisplaySubscribeItemShortcutMenuController : UnityEngine.MonoBehavi
     
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 19025, RefRangeEnd = 19315, XrefRangeStart = 19025, XrefRangeEnd = 19315, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCount(290)]
-    public DisplaySubscribeItemShortcutMenuController() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ST.Items.Controller.DisplaySubscribeItemShortcutMenuController>.NativeClassPtr)) { unsafe { var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
+    public DisplaySubscribeItemShortcutMenuController() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ST.Items.Controller.DisplaySubscribeItemShortcutMenuController>.NativeClassPtr)) { unsafe { Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
     
     static DisplaySubscribeItemShortcutMenuController()
     {
@@ -113,8 +113,7 @@ public class DisplaySubscribeItemShortcutMenuController : UnityEngine.MonoBehavi
         {
             unsafe
             {
-                var __unbox = (int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeFieldInfoPtr_shortcutNumber));
-                return *__unbox;
+                return *(int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeFieldInfoPtr_shortcutNumber));
             }
         }
         
@@ -124,19 +123,18 @@ public class DisplaySubscribeItemShortcutMenuController : UnityEngine.MonoBehavi
             {
                 // The write lands directly in native memory, so native code sees the new number on
                 // its next read. No range check is applied here.
-                var __unbox = (int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeFieldInfoPtr_shortcutNumber));
-                *__unbox = value;
+                *(int*) ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeFieldInfoPtr_shortcutNumber)) = value;
             }
         }
     }
     
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 868921, XrefRangeEnd = 868925, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public void Reset() { unsafe { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeMethodInfoPtr_Reset_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
+    public void Reset() { unsafe { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeMethodInfoPtr_Reset_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
     
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 868925, XrefRangeEnd = 868939, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public void Start() { unsafe { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
+    public void Start() { unsafe { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this); Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception); Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception); } }
     
     private static readonly System.IntPtr NativeFieldInfoPtr__displayItemBagInteractor;
     private static readonly System.IntPtr NativeFieldInfoPtr__itemShortcutInteractor;

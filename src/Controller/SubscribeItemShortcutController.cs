@@ -36,12 +36,12 @@ public class SubscribeItemShortcutController : Il2CppSystem.Object
 	public unsafe SubscribeItemShortcutController(SubscribeItemShortcutInteractor useCase)
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SubscribeItemShortcutController>.NativeClassPtr))
 	{
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(useCase);
 		// The native object is allocated by the chained constructor first, then its managed-side
 		// constructor runs here with the interactor as the single argument.
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SubscribeItemShortcutInteractor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SubscribeItemShortcutInteractor_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception comes back through exc, not as a managed throw, so it must be checked
 		// here.
 		RaiseExceptionIfNecessary(exc);
@@ -50,7 +50,7 @@ public class SubscribeItemShortcutController : Il2CppSystem.Object
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public virtual unsafe void Send(Il2CppSystem.Guid guid)
 	{
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		void** ptr = stackalloc void*[1];
 		// The Guid is passed by value: the slot holds the address of this copy.
 		*ptr = &guid;

@@ -123,8 +123,7 @@ public class ItemFacadeManager : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
 		// Reset takes no arguments, so a null argument array is passed.
-		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -134,12 +133,10 @@ public class ItemFacadeManager : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;
-		nint* intPtr = null;
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllItem_Public_Virtual_Final_New_IEnumerable_1_ItemFacade_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllItem_Public_Virtual_Final_New_IEnumerable_1_ItemFacade_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		nint intPtr3 = intPtr2;
 		// A null native result gives null rather than an empty sequence.
-		return (intPtr2 != 0) ? new Il2CppSystem.Collections.Generic.IEnumerable<ItemFacade>(intPtr3) : null;
+		return (intPtr != 0) ? new Il2CppSystem.Collections.Generic.IEnumerable<ItemFacade>(intPtr) : null;
 	}
 
 	[CallerCount(0)]

@@ -77,8 +77,7 @@ namespace ST.Items.Database
                     Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
                 // Turns any native exception into a managed one before the result pointer is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                var pointer = intPtr;
-                return intPtr == IntPtr.Zero ? null : new IReadOnlyList<Guid>(pointer);
+                return intPtr == IntPtr.Zero ? null : new IReadOnlyList<Guid>(intPtr);
             }
         }
 

@@ -90,11 +90,10 @@ namespace ST.Items.Database
             {
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemPrefab_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
                 // A zero native reference maps to null. Otherwise every read builds a new wrapper,
                 // so two reads are never the same managed object even when they point at the same
                 // native one.
-                return (!(intPtr == IntPtr.Zero)) ? new global::UnityEngine.GameObject(intPtr2) : null;
+                return (!(intPtr == IntPtr.Zero)) ? new global::UnityEngine.GameObject(intPtr) : null;
             }
         }
 
@@ -153,8 +152,7 @@ namespace ST.Items.Database
             {
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemSprite_Public_get_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                return (!(intPtr == IntPtr.Zero)) ? new global::UnityEngine.Sprite(intPtr2) : null;
+                return (!(intPtr == IntPtr.Zero)) ? new global::UnityEngine.Sprite(intPtr) : null;
             }
         }
 

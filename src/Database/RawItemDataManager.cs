@@ -23,7 +23,7 @@ public class RawItemDataManager : Il2CppSystem.Object
     public unsafe RawItemDataManager(List<RawItemData> itemRawData)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RawItemDataManager>.NativeClassPtr))
     {
-        IntPtr exc = default(IntPtr);
+        IntPtr exc;
         // One slot per native parameter; the order must match the native constructor signature.
         IntPtr* ptr = stackalloc IntPtr[1];
         // A null list is passed as a zero pointer rather than rejected here.
@@ -36,7 +36,7 @@ public class RawItemDataManager : Il2CppSystem.Object
     [CallerCount(0)]
     public unsafe RawItemData GetItemRawData(Il2CppSystem.Guid guid)
     {
-        IntPtr exc = default(IntPtr);
+        IntPtr exc;
         // The Guid is passed by value: the slot holds the address of this copy.
         IntPtr* ptr = stackalloc IntPtr[1];
         ptr[0] = (IntPtr)(&guid);

@@ -33,7 +33,7 @@ public class RawItemDatabase : ScriptableObject
 	{
 		// Allocation above skips the native constructor, so it runs here, and any native exception
 		// is rethrown as managed.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	static RawItemDatabase()

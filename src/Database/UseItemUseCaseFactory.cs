@@ -31,7 +31,7 @@ public class UseItemUseCaseFactory : Il2CppSystem.Object
     public unsafe UseItemUseCaseFactory(DiContainer diContainer, RawItemDataManager rawItemDataManager)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UseItemUseCaseFactory>.NativeClassPtr))
     {
-        IntPtr exc = default(IntPtr);
+        IntPtr exc;
         // Two argument slots in native parameter order: container first, then the raw data
         // manager.
         IntPtr* ptr = stackalloc IntPtr[2];
@@ -44,7 +44,7 @@ public class UseItemUseCaseFactory : Il2CppSystem.Object
     [CallerCount(0)]
     public unsafe ST.Items.Domain.UseCase.IConsumeItemUseCase GetConsumeItemUseCase(Il2CppSystem.Guid guid, IConsumableItem consumableItem)
     {
-        IntPtr exc = default(IntPtr);
+        IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[2];
         // The Guid is passed by value, its slot holding the address of this copy; the consumable
         // item is passed as its object pointer.
@@ -61,7 +61,7 @@ public class UseItemUseCaseFactory : Il2CppSystem.Object
     {
         // Fails early on a disposed or null wrapper before any argument is marshalled.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr exc = default(IntPtr);
+        IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[2];
         // Null arguments become zero pointers and are left for the native method to handle.
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)rawItemData);
@@ -69,9 +69,8 @@ public class UseItemUseCaseFactory : Il2CppSystem.Object
         // Calls the private native method through its method token, since no managed body exists.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePrefab_Private_GameObject_RawItemData_IConsumableItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
         // A zero result means the native side produced no object, returned as null.
-        return (intPtr2 == IntPtr.Zero) ? null : new GameObject(intPtr2);
+        return (intPtr == IntPtr.Zero) ? null : new GameObject(intPtr);
     }
 
     static UseItemUseCaseFactory()

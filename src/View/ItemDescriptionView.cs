@@ -26,7 +26,7 @@ namespace ST.Items.View
             IntPtr intPtr = new IntPtr((void*)IL2CPP.Il2CppObjectBaseToPtr(viewModel));
             // The returned pointer is unused because the method returns nothing. A native
             // exception comes back through exc rather than unwinding.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemDescriptionView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_ItemDescriptionViewModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
+            IL2CPP.il2cpp_runtime_invoke(ItemDescriptionView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_ItemDescriptionViewModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
             // Rethrows any native exception as a managed one, so failures inside the native
             // Refresh surface at this call.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -41,7 +41,7 @@ namespace ST.Items.View
         public unsafe ItemDescriptionView() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ItemDescriptionView>.NativeClassPtr))
         {
             IntPtr exc;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ItemDescriptionView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(ItemDescriptionView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

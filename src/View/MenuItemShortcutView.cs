@@ -24,7 +24,7 @@ namespace ST.Items.View
             // value-type argument is handed over. Unlike ItemDescriptionView.Refresh, a null view
             // model throws here before any native call.
             IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(menuItemShortcutViewModel));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MenuItemShortcutView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_MenuItemShortcutViewModel_0,
+            IL2CPP.il2cpp_runtime_invoke(MenuItemShortcutView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_MenuItemShortcutViewModel_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
             // Rethrows any exception raised inside the native Refresh as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -38,7 +38,7 @@ namespace ST.Items.View
         public unsafe MenuItemShortcutView() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MenuItemShortcutView>.NativeClassPtr))
         {
             IntPtr exc;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MenuItemShortcutView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            IL2CPP.il2cpp_runtime_invoke(MenuItemShortcutView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -87,7 +87,7 @@ public class PressedItemTransmitView : UnityEngine.MonoBehaviour
         : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PressedItemTransmitView>.NativeClassPtr))
     {
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -101,7 +101,7 @@ public class PressedItemTransmitView : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -111,7 +111,7 @@ public class PressedItemTransmitView : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -123,7 +123,7 @@ public class PressedItemTransmitView : UnityEngine.MonoBehaviour
         IntPtr exc;
         // The Guid is passed by value: the argument list is the address of this copy's address.
         IntPtr guidPtr = (IntPtr)(&guid);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&guidPtr), out exc);
+        IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&guidPtr), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

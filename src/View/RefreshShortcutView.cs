@@ -120,7 +120,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
         : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RefreshShortcutView>.NativeClassPtr))
     {
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -136,7 +136,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)viewModel));
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_ShortcutViewModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_ShortcutViewModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Without this check a failure inside the native Refresh would go unnoticed by the caller.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -147,7 +147,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr_Show_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr_Show_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -157,7 +157,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr_Close_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr_Close_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

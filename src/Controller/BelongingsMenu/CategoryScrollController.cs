@@ -28,7 +28,7 @@ namespace ST.Items.Controller.BelongingsMenu
           : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CategoryScrollController>.NativeClassPtr))
         {
           IntPtr exceptionPtr;
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(CategoryScrollController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+          IL2CPP.il2cpp_runtime_invoke(CategoryScrollController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
           Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -152,7 +152,7 @@ namespace ST.Items.Controller.BelongingsMenu
         private unsafe void InvokeNative(IntPtr method, IntPtr* args)
         {
           IntPtr exceptionPtr;
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exceptionPtr);
+          IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exceptionPtr);
           Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
     }

@@ -15,7 +15,7 @@ namespace ST.Items.Controller.BelongingsMenu
             *il2cpp_method_params = IL2CPP.Il2CppObjectBaseToPtr(displayItemDescriptionUseCase);
             // The managed constructor only allocates the native object; this call runs the native
             // constructor on it, passing the use case as its single argument.
-            IntPtr il2cpp_method_returnvalue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IDisplayItemDescriptionUseCase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_params, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IDisplayItemDescriptionUseCase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)il2cpp_method_params, out exc);
             // Turns a native exception raised by the constructor into a managed one instead of
             // letting it pass unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);

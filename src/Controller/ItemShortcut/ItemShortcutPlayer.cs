@@ -26,7 +26,7 @@ public class ItemShortcutPlayer : MonoBehaviour
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
     IntPtr exceptionPtr;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ItemShortcutPlayer.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(ItemShortcutPlayer.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -38,7 +38,7 @@ public class ItemShortcutPlayer : MonoBehaviour
     IntPtr exceptionPtr;
     // Exceptions raised natively during teardown surface here as managed exceptions rather than
     // being lost.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ItemShortcutPlayer.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(ItemShortcutPlayer.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -49,7 +49,7 @@ public class ItemShortcutPlayer : MonoBehaviour
   {
     // Runs the native constructor on the object just allocated by the chained call.
     IntPtr exceptionPtr;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(ItemShortcutPlayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(ItemShortcutPlayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 

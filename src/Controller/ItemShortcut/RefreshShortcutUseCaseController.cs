@@ -21,7 +21,7 @@ namespace ST.Items.Controller.ItemShortcut
           : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RefreshShortcutUseCaseController>.NativeClassPtr))
         {
           IntPtr exceptionPtr;
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(RefreshShortcutUseCaseController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+          IL2CPP.il2cpp_runtime_invoke(RefreshShortcutUseCaseController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
           Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -67,7 +67,7 @@ namespace ST.Items.Controller.ItemShortcut
         {
           IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
           IntPtr exceptionPtr;
-          IntPtr result = IL2CPP.il2cpp_runtime_invoke(RefreshShortcutUseCaseController.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+          IL2CPP.il2cpp_runtime_invoke(RefreshShortcutUseCaseController.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
           Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
     }

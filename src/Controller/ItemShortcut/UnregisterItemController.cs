@@ -39,8 +39,7 @@ public class UnregisterItemController : MonoBehaviour
     // pointer is not needed here.
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
     IntPtr exceptionPtr;
-    IntPtr* args = null;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
     // Native exceptions come back through the out pointer rather than being thrown. Without this
     // check a failure inside the native Awake would pass silently.
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -56,7 +55,7 @@ public class UnregisterItemController : MonoBehaviour
     // parameter order.
     IntPtr* intPtr = stackalloc IntPtr[1];
     *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)eventData);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -68,7 +67,7 @@ public class UnregisterItemController : MonoBehaviour
     IntPtr exceptionPtr;
     IntPtr* intPtr = stackalloc IntPtr[1];
     *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)eventData);
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_OnDeselect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_OnDeselect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -79,7 +78,7 @@ public class UnregisterItemController : MonoBehaviour
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
     IntPtr exceptionPtr;
     // The native method takes no arguments, so a null argument array is passed.
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -91,7 +90,7 @@ public class UnregisterItemController : MonoBehaviour
     IntPtr exceptionPtr;
     IntPtr* intPtr = stackalloc IntPtr[1];
     *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)c));
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_Subscribe_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_Subscribe_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -101,7 +100,7 @@ public class UnregisterItemController : MonoBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnregisterItemController>.NativeClassPtr))
   {
     IntPtr exceptionPtr;
-    IntPtr result = IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
