@@ -48,7 +48,7 @@ public class DisplayItemShortcutController : UnityEngine.MonoBehaviour
                 var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Goes through the GC write barrier so the native collector sees the new
                 // reference. Null is stored as zero.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint) ((byte*) __this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Controller.DisplayItemShortcutController.NativeFieldInfoPtr__useCase)), ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value) == null ? System.IntPtr.Zero : ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value).Pointer);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint) ((byte*) __this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Controller.DisplayItemShortcutController.NativeFieldInfoPtr__useCase)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -56,7 +56,7 @@ public class DisplaySubscribeItemShortcutMenuController : UnityEngine.MonoBehavi
                 var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier keeps the native GC aware of the stored reference, and a plain
                 // memory write would bypass it. Null is written as zero.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint) ((byte*) __this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeFieldInfoPtr__displayItemBagInteractor)), ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value) == null ? System.IntPtr.Zero : ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value).Pointer);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint) ((byte*) __this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeFieldInfoPtr__displayItemBagInteractor)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -77,7 +77,7 @@ public class DisplaySubscribeItemShortcutMenuController : UnityEngine.MonoBehavi
             unsafe
             {
                 var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint) ((byte*) __this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeFieldInfoPtr__itemShortcutInteractor)), ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value) == null ? System.IntPtr.Zero : ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value).Pointer);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint) ((byte*) __this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeFieldInfoPtr__itemShortcutInteractor)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -98,7 +98,7 @@ public class DisplaySubscribeItemShortcutMenuController : UnityEngine.MonoBehavi
             unsafe
             {
                 var __this = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint) ((byte*) __this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeFieldInfoPtr_button)), ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value) == null ? System.IntPtr.Zero : ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value).Pointer);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (nint) ((byte*) __this + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ST.Items.Controller.DisplaySubscribeItemShortcutMenuController.NativeFieldInfoPtr_button)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -41,9 +41,9 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
   {
     get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Reads the raw reference stored at this field's byte offset inside the native object.
-      IntPtr ptr = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__inputActionAsset));
+      IntPtr ptr = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__inputActionAsset));
       // A zero pointer comes back as null. Any other value gets a new wrapper on every read, so
       // two reads of the same field are distinct managed objects and must not be compared by
       // reference.
@@ -51,10 +51,10 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Stores through the garbage collector's write barrier rather than a plain pointer write, so
       // the native collector sees the new reference. Assigning null stores a zero pointer.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -62,14 +62,14 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
   {
     get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr ptr = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__inputActionToSpriteConverter));
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr ptr = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__inputActionToSpriteConverter));
       return ptr == IntPtr.Zero ? null : new ST.UI.Domain.InputActionToSpriteConverter(ptr);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__inputActionToSpriteConverter)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__inputActionToSpriteConverter)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -77,14 +77,14 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
   {
     get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr ptr = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__signalBus));
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr ptr = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__signalBus));
       return ptr == IntPtr.Zero ? null : new SignalBus(ptr);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__signalBus)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__signalBus)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -94,11 +94,11 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
     {
       // Each read returns a fresh managed copy of the native string. Editing the result never
       // changes the field; only the setter does, by storing a newly made native string.
-      return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr_actionName)));
+      return IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr_actionName)));
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr_actionName)), IL2CPP.ManagedStringToIl2Cpp(value));
     }
   }
@@ -107,14 +107,14 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
   {
     get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr ptr = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr_targetImage));
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr ptr = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr_targetImage));
       return ptr == IntPtr.Zero ? null : new Image(ptr);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr_targetImage)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr_targetImage)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -122,14 +122,14 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
   {
     get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr ptr = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__inputAction));
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr ptr = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__inputAction));
       return ptr == IntPtr.Zero ? null : new InputAction(ptr);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__inputAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__inputAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -137,14 +137,14 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
   {
     get
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr ptr = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__disposable));
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IntPtr ptr = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__disposable));
       return ptr == IntPtr.Zero ? null : new Il2CppSystem.IDisposable(ptr);
     }
     set
     {
-      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__disposable)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr) ((byte*) num + (int) IL2CPP.il2cpp_field_get_offset(KeyToImageController.NativeFieldInfoPtr__disposable)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -155,7 +155,7 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
     IntPtr exc;
     // Runs the native method with no arguments. A native exception comes back through exc and is
     // rethrown on the managed side by the next line.
-    IL2CPP.il2cpp_runtime_invoke(KeyToImageController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(KeyToImageController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -166,7 +166,7 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
     IntPtr exc;
     // The native method updates the picture for the named action and starts listening for control
     // changes, so it should be matched by a later OnDisable.
-    IL2CPP.il2cpp_runtime_invoke(KeyToImageController.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(KeyToImageController.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -177,7 +177,7 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
     IntPtr exc;
     // Stops the listening started in OnEnable; without it, control-change signals would keep
     // arriving while the component is disabled.
-    IL2CPP.il2cpp_runtime_invoke(KeyToImageController.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(KeyToImageController.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -188,7 +188,7 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
     IntPtr exc;
     // Shows the picture for the current binding of the named action in targetImage. It is called
     // both on enable and after each controls change.
-    IL2CPP.il2cpp_runtime_invoke(KeyToImageController.NativeMethodInfoPtr_RefreshImage_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(KeyToImageController.NativeMethodInfoPtr_RefreshImage_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -199,7 +199,7 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
     IntPtr exc;
     // Unity calls Reset in the editor when the component is added or reset, so it runs outside
     // play mode.
-    IL2CPP.il2cpp_runtime_invoke(KeyToImageController.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(KeyToImageController.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -213,7 +213,7 @@ public class KeyToImageController(IntPtr pointer) : MonoBehaviour(pointer)
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyToImageController>.NativeClassPtr))
   {
     IntPtr exc;
-    IL2CPP.il2cpp_runtime_invoke(KeyToImageController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exc);
+    IL2CPP.il2cpp_runtime_invoke(KeyToImageController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

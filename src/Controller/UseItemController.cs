@@ -13,7 +13,7 @@ namespace ST.Items.Controller
         {
             // Allocation alone leaves native fields unset, so the native constructor must run on
             // the new object before it is used.
-            IL2CPP.il2cpp_runtime_invoke(UseItemController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exc);
+            IL2CPP.il2cpp_runtime_invoke(UseItemController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             // Native exceptions arrive only through exc and are rethrown here as managed
             // exceptions.
             Il2CppException.RaiseExceptionIfNecessary(exc);

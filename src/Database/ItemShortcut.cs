@@ -74,7 +74,7 @@ namespace ST.Items.Database
                 // whatever the native getter does runs as well. A null result from it is passed on
                 // as null.
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_IReadOnlyList_1_Guid_0,
-                    Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+                    Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 // Turns any native exception into a managed one before the result pointer is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return intPtr == IntPtr.Zero ? null : new IReadOnlyList<Guid>(intPtr);
@@ -87,7 +87,7 @@ namespace ST.Items.Database
             get
             {
                 var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurCursor_Public_get_Int32_0,
-                    Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+                    Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime hands back a boxed Int32, so it is unboxed before reading. This
                 // assumes the call returned a box and not a null pointer.
@@ -154,7 +154,7 @@ namespace ST.Items.Database
         public unsafe void Reset()
         {
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0,
-                Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+                Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -168,7 +168,7 @@ namespace ST.Items.Database
         public unsafe Guid GetCurItem()
         {
             var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurItem_Public_Guid_0,
-                Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+                Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Same unboxing as CurCursor, for a Guid value: the returned box is read as a Guid.
             return *(Guid*) IL2CPP.il2cpp_object_unbox(intPtr);
@@ -237,7 +237,7 @@ namespace ST.Items.Database
                 Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                    Il2CppObjectBaseToPtrNotNull(this), (void**) null, out var exc);
+                    Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

@@ -68,7 +68,7 @@ public class RawItemDataManager : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the raw field at its runtime offset; a zero pointer maps to null instead of an
             // empty wrapper.
             IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemRawData));
@@ -76,10 +76,10 @@ public class RawItemDataManager : Il2CppSystem.Object
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the GC write barrier so the collector sees the new reference; a plain
             // pointer write would skip it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemRawData)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemRawData)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

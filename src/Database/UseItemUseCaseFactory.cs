@@ -49,7 +49,7 @@ public class UseItemUseCaseFactory : Il2CppSystem.Object
         // The Guid is passed by value, its slot holding the address of this copy; the consumable
         // item is passed as its object pointer.
         ptr[0] = (IntPtr)(&guid);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)consumableItem);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(consumableItem);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetConsumeItemUseCase_Public_IConsumeItemUseCase_Guid_IConsumableItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (intPtr == IntPtr.Zero) ? null : new ST.Items.Domain.UseCase.IConsumeItemUseCase(intPtr);
@@ -60,12 +60,12 @@ public class UseItemUseCaseFactory : Il2CppSystem.Object
     public unsafe GameObject CreatePrefab(RawItemData rawItemData, IConsumableItem consumableItem)
     {
         // Fails early on a disposed or null wrapper before any argument is marshalled.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[2];
         // Null arguments become zero pointers and are left for the native method to handle.
-        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)rawItemData);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)consumableItem);
+        ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(rawItemData);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(consumableItem);
         // Calls the private native method through its method token, since no managed body exists.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePrefab_Private_GameObject_RawItemData_IConsumableItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -101,17 +101,17 @@ public class UseItemUseCaseFactory : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reads the field at its runtime offset; an unset field gives null.
             IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemPoolDic));
             return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.Dictionary<RawItemData, GameObject>(intPtr2) : null;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Assigning replaces the whole pool reference through the GC write barrier; null
             // clears it.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemPoolDic)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemPoolDic)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -119,15 +119,15 @@ public class UseItemUseCaseFactory : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A zero pointer means the container was never set, returned as null.
             IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer));
             return (intPtr2 != IntPtr.Zero) ? new DiContainer(intPtr2) : null;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__diContainer)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -135,16 +135,16 @@ public class UseItemUseCaseFactory : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rawItemDataManager));
             // A fresh wrapper is built on each read over the same native object.
             return (intPtr2 != IntPtr.Zero) ? new RawItemDataManager(intPtr2) : null;
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the write barrier so the collector keeps the referenced manager alive.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rawItemDataManager)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rawItemDataManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -61,7 +61,7 @@ public class PickUpItemInputEvents : Il2CppSystem.Object
 			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pickUpItemUseCase));
 			// A zero pointer maps to null; otherwise a fresh wrapper is made on each read, so two
 			// reads are not reference-equal.
-			return (IPickUpItemUseCase)((!(intPtr == IntPtr.Zero)) ? new IPickUpItemUseCase(intPtr) : null);
+			return (!(intPtr == IntPtr.Zero)) ? new IPickUpItemUseCase(intPtr) : null;
 		}
 		set
 		{
@@ -77,7 +77,7 @@ public class PickUpItemInputEvents : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__addItemController));
-			return (AddItemController)((!(intPtr == IntPtr.Zero)) ? new AddItemController(intPtr) : null);
+			return (!(intPtr == IntPtr.Zero)) ? new AddItemController(intPtr) : null;
 		}
 		set
 		{
@@ -94,7 +94,7 @@ public class PickUpItemInputEvents : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__inputDisposable));
-			return (Il2CppSystem.IDisposable)((!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.IDisposable(intPtr) : null);
+			return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.IDisposable(intPtr) : null;
 		}
 		set
 		{
@@ -108,7 +108,7 @@ public class PickUpItemInputEvents : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__buttonToolTipPresenter));
-			return (IButtonToolTipPresenter)((!(intPtr == IntPtr.Zero)) ? new IButtonToolTipPresenter(intPtr) : null);
+			return (!(intPtr == IntPtr.Zero)) ? new IButtonToolTipPresenter(intPtr) : null;
 		}
 		set
 		{

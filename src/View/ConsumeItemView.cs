@@ -30,7 +30,7 @@ public class ConsumeItemView : MonoBehaviour
     {
         // The object is allocated first, then the native constructor runs on it. A nonzero
         // exception pointer means that constructor threw, and it is rethrown as Il2CppException.
-        IL2CPP.il2cpp_runtime_invoke(ST.Items.View.ConsumeItemView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(ST.Items.View.ConsumeItemView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         if (exc != System.IntPtr.Zero)
             throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
     }
@@ -86,10 +86,10 @@ public class ConsumeItemView : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stored through the GC write barrier so the native collector sees the new reference.
 			// A plain pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ST.Items.View.ConsumeItemView.NativeFieldInfoPtr_consumeSound)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ST.Items.View.ConsumeItemView.NativeFieldInfoPtr_consumeSound)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	/// <summary>
@@ -110,8 +110,8 @@ public class ConsumeItemView : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ST.Items.View.ConsumeItemView.NativeFieldInfoPtr_failedConsumeSound)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ST.Items.View.ConsumeItemView.NativeFieldInfoPtr_failedConsumeSound)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	/// <summary>
@@ -132,8 +132,8 @@ public class ConsumeItemView : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ST.Items.View.ConsumeItemView.NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ST.Items.View.ConsumeItemView.NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -30,7 +30,7 @@ public class FailedScrollShortcutView : MonoBehaviour
     {
         // Allocation comes first, then the native constructor. A nonzero exception pointer is
         // rethrown as Il2CppException.
-        IL2CPP.il2cpp_runtime_invoke(ST.Items.View.FailedScrollShortcutView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(ST.Items.View.FailedScrollShortcutView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         if (exc != System.IntPtr.Zero)
             throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
     }
@@ -78,9 +78,9 @@ public class FailedScrollShortcutView : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier keeps the native GC aware of the stored reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ST.Items.View.FailedScrollShortcutView.NativeFieldInfoPtr_failedScrollSound)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ST.Items.View.FailedScrollShortcutView.NativeFieldInfoPtr_failedScrollSound)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 	/// <summary>
@@ -101,8 +101,8 @@ public class FailedScrollShortcutView : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ST.Items.View.FailedScrollShortcutView.NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ST.Items.View.FailedScrollShortcutView.NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

@@ -23,7 +23,7 @@ namespace ST.Items.View
             // The view model is passed as its object pointer without a null check, so a null view
             // model reaches the native method as a zero pointer. The argument list is the address
             // of this one local.
-            IntPtr intPtr = new IntPtr((void*)IL2CPP.Il2CppObjectBaseToPtr(viewModel));
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(viewModel);
             // The returned pointer is unused because the method returns nothing. A native
             // exception comes back through exc rather than unwinding.
             IL2CPP.il2cpp_runtime_invoke(ItemDescriptionView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_ItemDescriptionViewModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);

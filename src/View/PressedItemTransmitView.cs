@@ -44,7 +44,7 @@ public class PressedItemTransmitView : UnityEngine.MonoBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the GC write barrier so the native collector sees the new reference.
             // A null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PressedItemTransmitView.NativeFieldInfoPtr__itemIdHandler)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PressedItemTransmitView.NativeFieldInfoPtr__itemIdHandler)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -73,7 +73,7 @@ public class PressedItemTransmitView : UnityEngine.MonoBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PressedItemTransmitView.NativeFieldInfoPtr_button)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PressedItemTransmitView.NativeFieldInfoPtr_button)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -87,7 +87,7 @@ public class PressedItemTransmitView : UnityEngine.MonoBehaviour
         : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PressedItemTransmitView>.NativeClassPtr))
     {
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -101,7 +101,7 @@ public class PressedItemTransmitView : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -111,7 +111,7 @@ public class PressedItemTransmitView : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(PressedItemTransmitView.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

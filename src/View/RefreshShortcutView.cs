@@ -43,7 +43,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Writing through the GC write barrier keeps the native collector aware of the new
             // reference. Assigning null stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RefreshShortcutView.NativeFieldInfoPtr_count)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RefreshShortcutView.NativeFieldInfoPtr_count)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -59,7 +59,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RefreshShortcutView.NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RefreshShortcutView.NativeFieldInfoPtr_image)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -74,7 +74,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RefreshShortcutView.NativeFieldInfoPtr_itemName)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RefreshShortcutView.NativeFieldInfoPtr_itemName)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -90,7 +90,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RefreshShortcutView.NativeFieldInfoPtr_kissImage)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RefreshShortcutView.NativeFieldInfoPtr_kissImage)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -106,7 +106,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RefreshShortcutView.NativeFieldInfoPtr_rootGameObject)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase?)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RefreshShortcutView.NativeFieldInfoPtr_rootGameObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -120,7 +120,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
         : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RefreshShortcutView>.NativeClassPtr))
     {
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -134,7 +134,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
         // matches a by-value parameter. A null viewModel fails in the conversion before anything
         // is invoked.
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)viewModel));
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(viewModel));
         IntPtr exc;
         IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_ShortcutViewModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Without this check a failure inside the native Refresh would go unnoticed by the caller.
@@ -147,7 +147,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr_Show_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr_Show_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -157,7 +157,7 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr_Close_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(RefreshShortcutView.NativeMethodInfoPtr_Close_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

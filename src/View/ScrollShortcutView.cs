@@ -50,12 +50,12 @@ public class ScrollShortcutView : MonoBehaviour
 			{
 				// The field offset is counted from the start of this native object, so the int is
 				// read directly in place.
-				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
 				return *(int*)num;
 			}
 			set
 			{
-				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
 
@@ -63,7 +63,7 @@ public class ScrollShortcutView : MonoBehaviour
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
 				// The builder is a value type, so it is boxed. The property has no setter, so it
 				// cannot be written from here.
 				return new Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncVoidMethodBuilder>.NativeClassPtr, fieldPtr));
@@ -74,7 +74,7 @@ public class ScrollShortcutView : MonoBehaviour
 		{
 			get
 			{
-				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
 				nint num2 = *(nint*)num;
 				// A zero native pointer comes back as null rather than as a wrapper around
 				// nothing.
@@ -82,11 +82,11 @@ public class ScrollShortcutView : MonoBehaviour
 			}
 			set
 			{
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores go through the GC write barrier so the native collector sees the new
 				// reference; writing the pointer directly would bypass it. Assigning null stores
 				// zero.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -94,7 +94,7 @@ public class ScrollShortcutView : MonoBehaviour
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scrollShortcutViewModel));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scrollShortcutViewModel));
 				return new ScrollShortcutViewModel(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ScrollShortcutViewModel>.NativeClassPtr, fieldPtr));
 			}
 		}
@@ -103,7 +103,7 @@ public class ScrollShortcutView : MonoBehaviour
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 				return new DOTweenAsyncExtensions.TweenAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DOTweenAsyncExtensions.TweenAwaiter>.NativeClassPtr, fieldPtr));
 			}
 		}
@@ -112,7 +112,7 @@ public class ScrollShortcutView : MonoBehaviour
 		{
 			get
 			{
-				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+				nint fieldPtr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
 				return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter>.NativeClassPtr, fieldPtr));
 			}
 		}
@@ -122,11 +122,11 @@ public class ScrollShortcutView : MonoBehaviour
 		public unsafe void MoveNext()
 		{
 			// MoveNext runs on the struct's data, so the boxed object is unboxed before the call.
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			// The method takes no arguments. Any native exception comes back in exc instead of
 			// unwinding through here.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(intPtr), (void**)null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(intPtr), null, out exc);
 			// Re-throws a captured native exception as a managed one; if none was raised, it does
 			// nothing.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -138,13 +138,13 @@ public class ScrollShortcutView : MonoBehaviour
 		{
 			// The result is discarded; this call only throws early when the wrapper has no native
 			// object.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];
 			// stateMachine may be null, in which case zero is passed as the single argument.
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)stateMachine);
+			IntPtr value = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			*ptr = (void*)value;
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -194,17 +194,17 @@ public class ScrollShortcutView : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_refreshShortcutView));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_refreshShortcutView));
 			nint num2 = *(nint*)num;
 			// Returns null when the native field is unset.
 			return (num2 == 0) ? null : new RefreshShortcutView(num2);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Uses the write barrier for the same reason as the other reference setters; null
 			// stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_refreshShortcutView)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_refreshShortcutView)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -212,14 +212,14 @@ public class ScrollShortcutView : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightArrow));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightArrow));
 			nint num2 = *(nint*)num;
 			return (num2 == 0) ? null : new Image(num2);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightArrow)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rightArrow)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -227,14 +227,14 @@ public class ScrollShortcutView : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftArrow));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftArrow));
 			nint num2 = *(nint*)num;
 			return (num2 == 0) ? null : new Image(num2);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftArrow)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_leftArrow)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -242,14 +242,14 @@ public class ScrollShortcutView : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flipSound));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flipSound));
 			nint num2 = *(nint*)num;
 			return (num2 == 0) ? null : new SerializedSoundData(num2);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flipSound)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_flipSound)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -257,14 +257,14 @@ public class ScrollShortcutView : MonoBehaviour
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soundPlayer));
+			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soundPlayer));
 			nint num2 = *(nint*)num;
 			return (num2 == 0) ? null : new SoundPlayer(num2);
 		}
 		set
 		{
-			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__soundPlayer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -273,16 +273,16 @@ public class ScrollShortcutView : MonoBehaviour
 	public virtual unsafe void Refresh(ScrollShortcutViewModel scrollShortcutViewModel)
 	{
 		// Throws if this wrapper has no native object, before any argument is prepared.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		void** ptr = stackalloc void*[1];
 		// The view model is a value type in native code, so its unboxed data is passed. A null
 		// view model throws here.
-		IntPtr value = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)scrollShortcutViewModel));
+		IntPtr value = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(scrollShortcutViewModel));
 		*ptr = (void*)value;
 		IntPtr exc;
 		// Calls the native Refresh on this object with the single prepared argument; native
 		// exceptions are captured in exc.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_ScrollShortcutViewModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_ScrollShortcutViewModel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -297,7 +297,7 @@ public class ScrollShortcutView : MonoBehaviour
 		IntPtr exc;
 		// The native constructor runs only after allocation. An exception it raises is re-thrown
 		// here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

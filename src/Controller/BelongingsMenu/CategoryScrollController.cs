@@ -28,7 +28,7 @@ namespace ST.Items.Controller.BelongingsMenu
           : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CategoryScrollController>.NativeClassPtr))
         {
           IntPtr exceptionPtr;
-          IL2CPP.il2cpp_runtime_invoke(CategoryScrollController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+          IL2CPP.il2cpp_runtime_invoke(CategoryScrollController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
           Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -57,13 +57,13 @@ namespace ST.Items.Controller.BelongingsMenu
         {
             get
             {
-              IntPtr objectPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr_inputActionAsset));
+              IntPtr objectPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr_inputActionAsset));
               return objectPtr == IntPtr.Zero ? null : new InputActionAsset(objectPtr);
             }
             set
             {
-              IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-              IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr_inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+              IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+              IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr_inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -71,13 +71,13 @@ namespace ST.Items.Controller.BelongingsMenu
         {
             get
             {
-              IntPtr objectPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr__interactor));
+              IntPtr objectPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr__interactor));
               return objectPtr == IntPtr.Zero ? null : new CategoryInteractor(objectPtr);
             }
             set
             {
-              IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-              IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr__interactor)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+              IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+              IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr__interactor)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -88,13 +88,13 @@ namespace ST.Items.Controller.BelongingsMenu
         {
             get
             {
-              IntPtr objectPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr__scrollRight));
+              IntPtr objectPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr__scrollRight));
               return objectPtr == IntPtr.Zero ? null : new Il2CppSystem.Action<InputAction.CallbackContext>(objectPtr);
             }
             set
             {
-              IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-              IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr__scrollRight)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+              IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+              IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr__scrollRight)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -102,13 +102,13 @@ namespace ST.Items.Controller.BelongingsMenu
         {
             get
             {
-              IntPtr objectPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr__scrollLeft));
+              IntPtr objectPtr = *(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr__scrollLeft));
               return objectPtr == IntPtr.Zero ? null : new Il2CppSystem.Action<InputAction.CallbackContext>(objectPtr);
             }
             set
             {
-              IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-              IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr__scrollLeft)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+              IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+              IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(CategoryScrollController.NativeFieldInfoPtr__scrollLeft)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -138,21 +138,21 @@ namespace ST.Items.Controller.BelongingsMenu
         public unsafe void _Awake_b__4_0(InputAction.CallbackContext obj)
         {
           IntPtr* intPtr = stackalloc IntPtr[1];
-          *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj));
+          *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
           InvokeNative(CategoryScrollController.NativeMethodInfoPtr__Awake_b__4_0_Private_Void_CallbackContext_0, intPtr);
         }
 
         public unsafe void _Awake_b__4_1(InputAction.CallbackContext obj)
         {
           IntPtr* intPtr = stackalloc IntPtr[1];
-          *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)obj));
+          *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
           InvokeNative(CategoryScrollController.NativeMethodInfoPtr__Awake_b__4_1_Private_Void_CallbackContext_0, intPtr);
         }
 
         private unsafe void InvokeNative(IntPtr method, IntPtr* args)
         {
           IntPtr exceptionPtr;
-          IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out exceptionPtr);
+          IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
           Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
     }

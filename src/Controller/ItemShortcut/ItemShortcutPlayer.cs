@@ -24,9 +24,9 @@ public class ItemShortcutPlayer : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 869088, XrefRangeEnd = 869092, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe void Awake()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exceptionPtr;
-    IL2CPP.il2cpp_runtime_invoke(ItemShortcutPlayer.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(ItemShortcutPlayer.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -34,11 +34,11 @@ public class ItemShortcutPlayer : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 869092, XrefRangeEnd = 869096, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe void OnDestroy()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exceptionPtr;
     // Exceptions raised natively during teardown surface here as managed exceptions rather than
     // being lost.
-    IL2CPP.il2cpp_runtime_invoke(ItemShortcutPlayer.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(ItemShortcutPlayer.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -49,7 +49,7 @@ public class ItemShortcutPlayer : MonoBehaviour
   {
     // Runs the native constructor on the object just allocated by the chained call.
     IntPtr exceptionPtr;
-    IL2CPP.il2cpp_runtime_invoke(ItemShortcutPlayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(ItemShortcutPlayer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -79,7 +79,7 @@ public class ItemShortcutPlayer : MonoBehaviour
   {
     get
     {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nuint) IL2CPP.il2cpp_field_get_offset(ItemShortcutPlayer.NativeFieldInfoPtr__itemShortcutController));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint) IL2CPP.il2cpp_field_get_offset(ItemShortcutPlayer.NativeFieldInfoPtr__itemShortcutController));
       IntPtr objectPtr = *(IntPtr*) fieldPtr;
       IItemShortcutController shortcutController;
       // The field holds an interface reference. A zero pointer gives null, and each read wraps it
@@ -87,14 +87,14 @@ public class ItemShortcutPlayer : MonoBehaviour
       if (!(objectPtr == IntPtr.Zero))
         shortcutController = new IItemShortcutController(objectPtr);
       else
-        shortcutController = (IItemShortcutController) null;
+        shortcutController = null;
       return shortcutController;
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Stored through the write barrier so the garbage collector sees the new reference.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(ItemShortcutPlayer.NativeFieldInfoPtr__itemShortcutController)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(ItemShortcutPlayer.NativeFieldInfoPtr__itemShortcutController)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

@@ -21,7 +21,7 @@ namespace ST.Items.Controller.ItemShortcut
           : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RefreshShortcutUseCaseController>.NativeClassPtr))
         {
           IntPtr exceptionPtr;
-          IL2CPP.il2cpp_runtime_invoke(RefreshShortcutUseCaseController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+          IL2CPP.il2cpp_runtime_invoke(RefreshShortcutUseCaseController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
           Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
 
@@ -43,19 +43,19 @@ namespace ST.Items.Controller.ItemShortcut
         {
             get
             {
-              IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nuint) IL2CPP.il2cpp_field_get_offset(RefreshShortcutUseCaseController.NativeFieldInfoPtr__refreshShortcutUseCase));
+              IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint) IL2CPP.il2cpp_field_get_offset(RefreshShortcutUseCaseController.NativeFieldInfoPtr__refreshShortcutUseCase));
               IntPtr objectPtr = *(IntPtr*) fieldPtr;
               IRefreshShortcutUseCase shortcutUseCase;
               if (!(objectPtr == IntPtr.Zero))
                 shortcutUseCase = new IRefreshShortcutUseCase(objectPtr);
               else
-                shortcutUseCase = (IRefreshShortcutUseCase) null;
+                shortcutUseCase = null;
               return shortcutUseCase;
             }
             set
             {
-              IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-              IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(RefreshShortcutUseCaseController.NativeFieldInfoPtr__refreshShortcutUseCase)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+              IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+              IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(RefreshShortcutUseCaseController.NativeFieldInfoPtr__refreshShortcutUseCase)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -65,9 +65,9 @@ namespace ST.Items.Controller.ItemShortcut
         /// </summary>
         public unsafe void OnEnable()
         {
-          IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+          IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
           IntPtr exceptionPtr;
-          IL2CPP.il2cpp_runtime_invoke(RefreshShortcutUseCaseController.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+          IL2CPP.il2cpp_runtime_invoke(RefreshShortcutUseCaseController.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
           Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }
     }

@@ -37,9 +37,9 @@ public class UnregisterItemController : MonoBehaviour
   {
     // Fails before the invoke if this wrapper no longer points at a native object. The returned
     // pointer is not needed here.
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exceptionPtr;
-    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
     // Native exceptions come back through the out pointer rather than being thrown. Without this
     // check a failure inside the native Awake would pass silently.
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -49,13 +49,13 @@ public class UnregisterItemController : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 869057, XrefRangeEnd = 869065, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public virtual unsafe void OnSelect(BaseEventData eventData)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exceptionPtr;
     // One slot because the native method takes exactly one argument, read from this array in
     // parameter order.
     IntPtr* intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)eventData);
-    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exceptionPtr);
+    *intPtr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_OnSelect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -63,11 +63,11 @@ public class UnregisterItemController : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 869065, XrefRangeEnd = 869073, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public virtual unsafe void OnDeselect(BaseEventData eventData)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exceptionPtr;
     IntPtr* intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)eventData);
-    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_OnDeselect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exceptionPtr);
+    *intPtr = IL2CPP.Il2CppObjectBaseToPtr(eventData);
+    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_OnDeselect_Public_Virtual_Final_New_Void_BaseEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -75,10 +75,10 @@ public class UnregisterItemController : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 869073, XrefRangeEnd = 869081, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe void OnDisable()
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exceptionPtr;
     // The native method takes no arguments, so a null argument array is passed.
-    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -86,11 +86,11 @@ public class UnregisterItemController : MonoBehaviour
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 869081, XrefRangeEnd = 869088, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
   public unsafe void Subscribe(InputAction.CallbackContext c)
   {
-    IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr exceptionPtr;
     IntPtr* intPtr = stackalloc IntPtr[1];
-    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)c));
-    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_Subscribe_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exceptionPtr);
+    *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(c));
+    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr_Subscribe_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -100,7 +100,7 @@ public class UnregisterItemController : MonoBehaviour
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnregisterItemController>.NativeClassPtr))
   {
     IntPtr exceptionPtr;
-    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exceptionPtr);
+    IL2CPP.il2cpp_runtime_invoke(UnregisterItemController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
     Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
   }
 
@@ -142,7 +142,7 @@ public class UnregisterItemController : MonoBehaviour
     {
       // The field address is the object pointer plus the field offset from the runtime, looked up
       // on every access.
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr_inputActionAsset));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr_inputActionAsset));
       IntPtr objectPtr = *(IntPtr*) fieldPtr;
       InputActionAsset inputActionAsset;
       // A zero field yields null. Otherwise each read builds a new wrapper, so two reads of the
@@ -150,15 +150,15 @@ public class UnregisterItemController : MonoBehaviour
       if (!(objectPtr == IntPtr.Zero))
         inputActionAsset = new InputActionAsset(objectPtr);
       else
-        inputActionAsset = (InputActionAsset) null;
+        inputActionAsset = null;
       return inputActionAsset;
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Reference stores go through the write barrier so the garbage collector tracks the new
       // value. A null value stores zero.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr_inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr_inputActionAsset)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -166,19 +166,19 @@ public class UnregisterItemController : MonoBehaviour
   {
     get
     {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr__resetItemInput));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr__resetItemInput));
       IntPtr objectPtr = *(IntPtr*) fieldPtr;
       InputAction inputAction;
       if (!(objectPtr == IntPtr.Zero))
         inputAction = new InputAction(objectPtr);
       else
-        inputAction = (InputAction) null;
+        inputAction = null;
       return inputAction;
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr__resetItemInput)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr__resetItemInput)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -186,19 +186,19 @@ public class UnregisterItemController : MonoBehaviour
   {
     get
     {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr__subscribeItemShortcutInteractor));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr__subscribeItemShortcutInteractor));
       IntPtr objectPtr = *(IntPtr*) fieldPtr;
       SubscribeItemShortcutInteractor shortcutInteractor;
       if (!(objectPtr == IntPtr.Zero))
         shortcutInteractor = new SubscribeItemShortcutInteractor(objectPtr);
       else
-        shortcutInteractor = (SubscribeItemShortcutInteractor) null;
+        shortcutInteractor = null;
       return shortcutInteractor;
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr__subscribeItemShortcutInteractor)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr__subscribeItemShortcutInteractor)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 
@@ -207,11 +207,11 @@ public class UnregisterItemController : MonoBehaviour
     get
     {
       // A plain int is read and written in place, with no barrier since it holds no reference.
-      return *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr_placeNumber)));
+      return *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr_placeNumber)));
     }
     set
     {
-      *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr_placeNumber))) = value;
+      *(int*) ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr_placeNumber))) = value;
     }
   }
 
@@ -219,19 +219,19 @@ public class UnregisterItemController : MonoBehaviour
   {
     get
     {
-      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr__display));
+      IntPtr fieldPtr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr__display));
       IntPtr objectPtr = *(IntPtr*) fieldPtr;
       IDisplayItemShortcutUseCase shortcutUseCase;
       if (!(objectPtr == IntPtr.Zero))
         shortcutUseCase = new IDisplayItemShortcutUseCase(objectPtr);
       else
-        shortcutUseCase = (IDisplayItemShortcutUseCase) null;
+        shortcutUseCase = null;
       return shortcutUseCase;
     }
     set
     {
-      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr__display)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (nuint) IL2CPP.il2cpp_field_get_offset(UnregisterItemController.NativeFieldInfoPtr__display)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
   }
 }

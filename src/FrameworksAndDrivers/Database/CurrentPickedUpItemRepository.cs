@@ -28,7 +28,7 @@ public class CurrentPickedUpItemRepository : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageDataStorage));
-			return (IStageDataStorage)((!(intPtr == IntPtr.Zero)) ? new IStageDataStorage(intPtr) : null);
+			return (!(intPtr == IntPtr.Zero)) ? new IStageDataStorage(intPtr) : null;
 		}
 		set
 		{
@@ -42,7 +42,7 @@ public class CurrentPickedUpItemRepository : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__stageId));
-			return (IStageId)((!(intPtr == IntPtr.Zero)) ? new IStageId(intPtr) : null);
+			return (!(intPtr == IntPtr.Zero)) ? new IStageId(intPtr) : null;
 		}
 		set
 		{

@@ -16,9 +16,9 @@ namespace ST.Items.FrameworksAndDrivers.Controller.ItemShortcut
 			// case, scroll-right action, scroll-left action; swapping the two actions would
 			// reverse the scroll direction without any error.
 			global::System.IntPtr* args = stackalloc global::System.IntPtr[3];
-			args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)scrollable);
-			args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)itemScrollRight);
-			args[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)itemScrollLeft);
+			args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(scrollable);
+			args[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(itemScrollRight);
+			args[2] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(itemScrollLeft);
 			global::System.IntPtr exc;
 			// The managed wrapper above only allocates the native object; the native constructor
 			// runs here on that pointer, so the fields read by the properties below hold their
@@ -124,7 +124,7 @@ namespace ST.Items.FrameworksAndDrivers.Controller.ItemShortcut
 				// store so the native garbage collector learns of the new reference; a plain store
 				// could let the referenced InputAction be collected while this field still points
 				// at it.
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeFieldInfoPtr__itemScrollRight)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeFieldInfoPtr__itemScrollRight)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -148,7 +148,7 @@ namespace ST.Items.FrameworksAndDrivers.Controller.ItemShortcut
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeFieldInfoPtr__itemScrollLeft)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeFieldInfoPtr__itemScrollLeft)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -177,7 +177,7 @@ namespace ST.Items.FrameworksAndDrivers.Controller.ItemShortcut
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeFieldInfoPtr__scrollForward)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeFieldInfoPtr__scrollForward)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -201,7 +201,7 @@ namespace ST.Items.FrameworksAndDrivers.Controller.ItemShortcut
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeFieldInfoPtr__scrollBack)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.NativeFieldInfoPtr__scrollBack)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace ST.Items.FrameworksAndDrivers.Controller.ItemShortcut
 				// wrapper is unboxed and the pointer to its raw data is passed; the NotNull
 				// conversion throws on a null wrapper instead of handing a zero pointer to native
 				// code.
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)a));
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
 				global::System.IntPtr exc;
 				IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__0_Internal_Void_CallbackContext_0, this.Pointer, (void**)args, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -258,7 +258,7 @@ namespace ST.Items.FrameworksAndDrivers.Controller.ItemShortcut
 			public unsafe void __ctor_b__1(global::UnityEngine.InputSystem.InputAction.CallbackContext a)
 			{
 				global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
-				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)a));
+				args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
 				global::System.IntPtr exc;
 				IL2CPP.il2cpp_runtime_invoke(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.__c__DisplayClass5_0.NativeMethodInfoPtr___ctor_b__1_Internal_Void_CallbackContext_0, this.Pointer, (void**)args, out exc);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -307,7 +307,7 @@ namespace ST.Items.FrameworksAndDrivers.Controller.ItemShortcut
 				{
 					IntPtr pointer = this.Pointer;
 					global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)(void*)pointer + (ulong)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::ST.Items.FrameworksAndDrivers.Controller.ItemShortcut.ItemShortcutController.__c__DisplayClass5_0
-						.NativeFieldInfoPtr_scrollable)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+						.NativeFieldInfoPtr_scrollable)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
