@@ -87,7 +87,7 @@ namespace ST.Items.View
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ItemDescriptionView.NativeFieldInfoPtr_itemName);
                 IntPtr intPtr = *(IntPtr*)((void*)ptr);
                 TMP_Text result;
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -113,7 +113,7 @@ namespace ST.Items.View
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ItemDescriptionView.NativeFieldInfoPtr_description);
                 IntPtr intPtr = *(IntPtr*)((void*)ptr);
                 TMP_Text result;
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -137,7 +137,7 @@ namespace ST.Items.View
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ItemDescriptionView.NativeFieldInfoPtr_sprite);
                 IntPtr intPtr = *(IntPtr*)((void*)ptr);
                 Image result;
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -161,7 +161,7 @@ namespace ST.Items.View
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ItemDescriptionView.NativeFieldInfoPtr_count);
                 IntPtr intPtr = *(IntPtr*)((void*)ptr);
                 TMP_Text result;
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -185,7 +185,7 @@ namespace ST.Items.View
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ItemDescriptionView.NativeFieldInfoPtr_warehouseCount);
                 IntPtr intPtr = *(IntPtr*)((void*)ptr);
                 TMP_Text result;
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }

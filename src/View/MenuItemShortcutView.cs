@@ -78,7 +78,7 @@ namespace ST.Items.View
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MenuItemShortcutView.NativeFieldInfoPtr_image);
                 IntPtr intPtr = *(IntPtr*)((void*)ptr);
                 Image result;
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
@@ -106,7 +106,7 @@ namespace ST.Items.View
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MenuItemShortcutView.NativeFieldInfoPtr_itemCount);
                 IntPtr intPtr = *(IntPtr*)((void*)ptr);
                 TMP_Text result;
-                if (intPtr == (IntPtr)0)
+                if (intPtr == IntPtr.Zero)
                 {
                     result = null;
                 }
