@@ -1,5 +1,5 @@
 // The game's compiled code that the item module's proxies call into: the native method bodies,
-// registered with the stand-in runtime one job at a time. The start and the tests register them.
+// registered with the stand-in runtime one part of the module at a time. The start and the tests register them.
 using System;
 using System.IO;
 using System.Linq;

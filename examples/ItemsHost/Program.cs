@@ -1,6 +1,6 @@
 // The start: plays the game's part for the item module. It registers the game's native method
 // bodies with the stand-in runtime, creates the module's classes as the game and a mod would, calls
-// them for each job, and prints what came back.
+// them for each part of the module, and prints what came back.
 using System;
 using System.IO;
 using System.Linq;
@@ -102,10 +102,10 @@ internal static unsafe class Program
         database.itemRawData.Add(_herb = Item(2, "Herb", 20, 5, (ItemCategory)2, "Goes bad in time.", true));
         _database = new RawItemDataManager(database.itemRawData);
         foreach (RawItemData item in new[] { _database.GetItemRawData(_potion.Guid), _database.GetItemRawData(_herb.Guid) })
-            Console.WriteLine($"3. Item database: #{item.itemNumber} {item.ItemName} ({item.Guid}, {item.guidString == item.Guid.ToString()}) category {(int)item.ItemCategory}, "
+            Console.WriteLine($"Item database: #{item.itemNumber} {item.ItemName} ({item.Guid}, {item.guidString == item.Guid.ToString()}) category {(int)item.ItemCategory}, "
                 + $"hand {item.MaxItemCapacityOnHand}, warehouse {item.MaxItemCapacityOnWarehouse}, price {item.ItemRegularPrice}, stinks {item.canBeStink}, "
                 + $"sprite {item.ItemSprite != null}, prefab {item.ItemPrefab != null}: {item.itemDescription}");
-        Console.WriteLine($"3. Item database: an unknown id gives {(_database.GetItemRawData(new NativeGuid(System.Guid.NewGuid())) == null ? "null" : "an item")}");
+        Console.WriteLine($"Item database: an unknown id gives {(_database.GetItemRawData(new NativeGuid(System.Guid.NewGuid())) == null ? "null" : "an item")}");
     }
 
     private static void ItemShortcutList()
@@ -117,12 +117,12 @@ internal static unsafe class Program
         ids.Add(_herb.Guid);
         _shortcut = new ItemShortcut(ids);
         _shortcut.CurCursor = 1;
-        Console.WriteLine($"1. Item shortcut list: [{Names(_shortcut.Items)}], cursor {_shortcut.CurCursor} on {Name(_shortcut.GetCurItem())}");
+        Console.WriteLine($"Item shortcut list: [{Names(_shortcut.Items)}], cursor {_shortcut.CurCursor} on {Name(_shortcut.GetCurItem())}");
         _shortcut.ReplaceEntity(1, _potion.Guid);
         _shortcut.Reset();
-        Console.WriteLine($"1. Item shortcut list: after ReplaceEntity(1, Potion) and Reset: [{Names(_shortcut.Items)}], cursor {_shortcut.CurCursor}");
+        Console.WriteLine($"Item shortcut list: after ReplaceEntity(1, Potion) and Reset: [{Names(_shortcut.Items)}], cursor {_shortcut.CurCursor}");
         _shortcut.ReplaceEntity(1, _herb.Guid);
-        Console.WriteLine($"1. Item shortcut list: a new list of 3 places: [{Names(new ItemShortcut(3).Items)}]");
+        Console.WriteLine($"Item shortcut list: a new list of 3 places: [{Names(new ItemShortcut(3).Items)}]");
     }
 
     private static void ShortcutSaveAndLoad()
@@ -139,7 +139,7 @@ internal static unsafe class Program
         accessor.Save(path);
         var loaded = New<ItemShortcutSaveDataAccessor>();
         loaded.Load(path);
-        Console.WriteLine($"2. Shortcut save and load: {path} gave [{Names(loaded._itemShortcut.Items)}], cursor {loaded._itemShortcut.CurCursor}, "
+        Console.WriteLine($"Shortcut save and load: {path} gave [{Names(loaded._itemShortcut.Items)}], cursor {loaded._itemShortcut.CurCursor}, "
             + $"length {loaded._itemShortcutLength}, keys {ItemShortcutSaveDataAccessor.saveTarget}/{ItemShortcutSaveDataAccessor.cursorSaveTarget}");
     }
 
@@ -150,13 +150,13 @@ internal static unsafe class Program
         _heldItems = new ItemFacadeManager(_database);
         At<int>(_heldItems.CreateItem(_potion.Guid), FacadeCount) = 3;
         _heldItems.SetItem(_herb.Guid, ItemFacadeFactory.CreateItemFacade(2, 0, _herb));
-        Console.WriteLine($"4. Held items: all [{string.Join(", ", _heldItems.GetAllItem().Select(Describe))}]; GetItem(Potion) {Describe(_heldItems.GetItem(_potion.Guid))}, "
+        Console.WriteLine($"Held items: all [{string.Join(", ", _heldItems.GetAllItem().Select(Describe))}]; GetItem(Potion) {Describe(_heldItems.GetItem(_potion.Guid))}, "
             + $"count {Describe(_heldItems.GetCountInformation(_herb.Guid))}, information {Describe(_heldItems.GetItemInformation(_potion.Guid))}, "
             + $"pickable {_heldItems.GetItemPickable(_herb.Guid) != null}, consumable {_heldItems.GetConsumableItem(_potion.Guid) != null}");
         var other = new ItemFacadeManager(_database);
         other.CreateItem(_herb.Guid);
         other.Reset();
-        Console.WriteLine($"4. Held items: another manager after Reset holds {other.GetAllItem().Count()}; factory {new ItemFacadeFactory() != null}");
+        Console.WriteLine($"Held items: another manager after Reset holds {other.GetAllItem().Count()}; factory {new ItemFacadeFactory() != null}");
     }
 
     private static void ItemUse()
@@ -170,9 +170,9 @@ internal static unsafe class Program
         for (int i = 0; i < 4; i++)
         {
             controller.Send(_potion.Guid);
-            Console.WriteLine($"5. Item use: use Potion: {Played(view._soundPlayer)}, left {Describe(_heldItems.GetItem(_potion.Guid))}");
+            Console.WriteLine($"Item use: use Potion: {Played(view._soundPlayer)}, left {Describe(_heldItems.GetItem(_potion.Guid))}");
         }
-        Console.WriteLine($"5. Item use: one use case per item: {repository.GetConsumeUseCase(_potion.Guid).Pointer == repository.GetConsumeUseCase(_potion.Guid).Pointer}");
+        Console.WriteLine($"Item use: one use case per item: {repository.GetConsumeUseCase(_potion.Guid).Pointer == repository.GetConsumeUseCase(_potion.Guid).Pointer}");
     }
 
     /// <summary>The game's pick-up: adds each picked-up item to the held items.</summary>
@@ -182,7 +182,7 @@ internal static unsafe class Program
         {
             ItemFacade facade = heldItems.GetItem(new NativeGuid(id)) ?? heldItems.CreateItem(new NativeGuid(id));
             At<int>(facade, FacadeCount) += 1;
-            Console.WriteLine($"6. Pick-up: added {Describe(facade)} (category {itemCategory})");
+            Console.WriteLine($"Pick-up: added {Describe(facade)} (category {itemCategory})");
         }
     }
 
@@ -205,7 +205,7 @@ internal static unsafe class Program
         var events = new PickUpItemInputEvents(useCase, addItemController, presenter);
         events.Initialize(New<Il2CppSystem.IDisposable>());
         events.Activate();
-        Console.WriteLine($"6. Pick-up: {(new CanPickUpItem().ConditionCheck() ? "can" : "cannot")} pick up, tool tip shown {At<bool>(presenter, ToolTipShown)}, falling {Name(herbOnTheGround.FallingItem.ItemId)} x{herbOnTheGround.FallingItem.Count}");
+        Console.WriteLine($"Pick-up: {(new CanPickUpItem().ConditionCheck() ? "can" : "cannot")} pick up, tool tip shown {At<bool>(presenter, ToolTipShown)}, falling {Name(herbOnTheGround.FallingItem.ItemId)} x{herbOnTheGround.FallingItem.Count}");
         events.CallReleasedButtonEvent();
         events.CallHeldButtonEvent();
         events.CallReleasedButtonEvent();
@@ -214,7 +214,7 @@ internal static unsafe class Program
         Message(area, "OnDestroy");
         var repository = new CurrentPickedUpItemRepository(New<IStageDataStorage>(), New<IStageId>());
         repository.Save("herb-by-the-gate", true);
-        Console.WriteLine($"6. Pick-up: held {Describe(_heldItems.GetItem(_herb.Guid))}, tool tip shown {At<bool>(presenter, ToolTipShown)}, "
+        Console.WriteLine($"Pick-up: held {Describe(_heldItems.GetItem(_herb.Guid))}, tool tip shown {At<bool>(presenter, ToolTipShown)}, "
             + $"picked up herb-by-the-gate {repository.Load("herb-by-the-gate")}, potion-in-the-cave {repository.Load("potion-in-the-cave")}");
         addItemController.AddItem(_potion.Convert(), (int)_potion.ItemCategory);
     }
@@ -242,7 +242,7 @@ internal static unsafe class Program
         var player = new ItemShortcutPlayer { _itemShortcutController = new IItemShortcutController(controller.Pointer) };
         player.Awake();
         PressScroll(controller, true);
-        Console.Write($"7. Shortcut scrolling: right -> {Name(_shortcut.GetCurItem())}");
+        Console.Write($"Shortcut scrolling: right -> {Name(_shortcut.GetCurItem())}");
         PressScroll(controller, true);
         Console.Write($", right -> {Name(_shortcut.GetCurItem())}");
         PressScroll(controller, false);
@@ -253,11 +253,11 @@ internal static unsafe class Program
         NativeGuid current = _shortcut.GetCurItem();
         scrollView.Refresh(ViewModel<ScrollShortcutViewModel, ScrollData>(new ScrollData { Item = current, Count = HeldCount(current), Direction = -1 }));
         refreshView.Show();
-        Console.WriteLine($"7. Shortcut scrolling: view shows {refreshView.itemName.text} x{refreshView.count.text}, sound {Played(scrollView._soundPlayer)}, "
+        Console.WriteLine($"Shortcut scrolling: view shows {refreshView.itemName.text} x{refreshView.count.text}, sound {Played(scrollView._soundPlayer)}, "
             + $"left arrow lit {scrollView.leftArrow.color.a == 1}, right arrow lit {scrollView.rightArrow.color.a == 1}, shown {refreshView.image.color.a == 1}");
         var failedView = new FailedScrollShortcutView { failedScrollSound = Sound("thud"), _soundPlayer = New<SoundPlayer>() };
         failedView.Refresh(false);
-        Console.Write($"7. Shortcut scrolling: failed scroll view after Refresh(false) played {Played(failedView._soundPlayer)}");
+        Console.Write($"Shortcut scrolling: failed scroll view after Refresh(false) played {Played(failedView._soundPlayer)}");
         failedView.Refresh(true);
         Console.WriteLine($", after Refresh(true) {Played(failedView._soundPlayer)}");
 
@@ -268,10 +268,10 @@ internal static unsafe class Program
         _shortcut.CurCursor = 0;
         refresher.OnEnable();
         refreshView.Close();
-        Console.WriteLine($"7. Shortcut scrolling: enabling the refresher shows {refreshView.itemName.text} x{refreshView.count.text}, closed {refreshView.image.color.a == 0}");
+        Console.WriteLine($"Shortcut scrolling: enabling the refresher shows {refreshView.itemName.text} x{refreshView.count.text}, closed {refreshView.image.color.a == 0}");
         player.OnDestroy();
         PressScroll(controller, true);
-        Console.WriteLine($"7. Shortcut scrolling: after the player's OnDestroy, right leaves {Name(_shortcut.GetCurItem())}");
+        Console.WriteLine($"Shortcut scrolling: after the player's OnDestroy, right leaves {Name(_shortcut.GetCurItem())}");
     }
 
     private static void ShortcutMenu()
@@ -288,7 +288,7 @@ internal static unsafe class Program
         At<IntPtr>(displayUseCase, DisplayViews) = views.Pointer;
         var display = new DisplayItemShortcutController { _useCase = displayUseCase };
         display.OnEnable();
-        Console.WriteLine($"8. Shortcut menu: shows {shown()}");
+        Console.WriteLine($"Shortcut menu: shows {shown()}");
 
         var interactor = New<SubscribeItemShortcutInteractor>();
         At<IntPtr>(interactor, SubscribeShortcut) = _shortcut.Pointer;
@@ -300,23 +300,23 @@ internal static unsafe class Program
         pressed.Refresh(_herb.Guid);
         Call<PressedItemTransmitView>(100663325, pressed);
         display.OnEnable();
-        Console.WriteLine($"8. Shortcut menu: pressing Herb for place {menu.shortcutNumber} shows {shown()}");
+        Console.WriteLine($"Shortcut menu: pressing Herb for place {menu.shortcutNumber} shows {shown()}");
         menu.shortcutNumber = 1;
         menu.Start();
         subscribe.Send(_potion.Guid);
         display.OnEnable();
-        Console.WriteLine($"8. Shortcut menu: Send(Potion) for place {menu.shortcutNumber} shows {shown()}");
+        Console.WriteLine($"Shortcut menu: Send(Potion) for place {menu.shortcutNumber} shows {shown()}");
 
         var unregister = new UnregisterItemController { inputActionAsset = New<InputActionAsset>(), _resetItemInput = New<InputAction>(), _subscribeItemShortcutInteractor = interactor, placeNumber = 1, _display = displayUseCase };
         unregister.Awake();
         unregister.OnSelect(New<UnityEngine.EventSystems.BaseEventData>());
         foreach (IntPtr place in selected)
             new UnregisterItemController(place).Subscribe(Context);
-        Console.WriteLine($"8. Shortcut menu: the reset input on selected place {unregister.placeNumber} shows {shown()}");
+        Console.WriteLine($"Shortcut menu: the reset input on selected place {unregister.placeNumber} shows {shown()}");
         unregister.OnDeselect(New<UnityEngine.EventSystems.BaseEventData>());
         unregister.OnDisable();
         pressed.Reset();
-        Console.WriteLine($"8. Shortcut menu: places selected after OnDeselect {selected.Count}, pressed view's item after Reset {Name(pressed._guid)}");
+        Console.WriteLine($"Shortcut menu: places selected after OnDeselect {selected.Count}, pressed view's item after Reset {Name(pressed._guid)}");
         _shortcut.ReplaceEntity(1, _herb.Guid);
     }
 
@@ -339,7 +339,7 @@ internal static unsafe class Program
         pressScroll(false);
         scroll.OnDisable();
         pressScroll(true);
-        Console.WriteLine($"9. Belongings menu: right, right, left, then right while disabled: category {At<int>(interactor, CategoryNumber)}");
+        Console.WriteLine($"Belongings menu: right, right, left, then right while disabled: category {At<int>(interactor, CategoryNumber)}");
 
         var descriptionView = new ItemDescriptionView { itemName = New<TMP_Text>(), description = New<TMP_Text>(), sprite = New<Image>(), count = New<TMP_Text>(), warehouseCount = New<TMP_Text>() };
         var descriptionUseCase = New<IDisplayItemDescriptionUseCase>();
@@ -350,13 +350,13 @@ internal static unsafe class Program
         categoryView._controller.ChangeCategory(categoryView.categoryNumber);
         categoryView.Refresh(true);
         new DisplayItemDescriptionController(descriptionUseCase).Send(_herb.Guid);
-        Console.WriteLine($"9. Belongings menu: category view {categoryView.categoryNumber} selects bag category {At<int>(bag, BagCategory)}; description: "
+        Console.WriteLine($"Belongings menu: category view {categoryView.categoryNumber} selects bag category {At<int>(bag, BagCategory)}; description: "
             + $"{descriptionView.itemName.text} {descriptionView.count.text}, warehouse {descriptionView.warehouseCount.text}: {descriptionView.description.text}");
 
         var bagView = new ItemBagUIView { itemName = New<TMP_Text>(), count = New<TMP_Text>(), icon = New<Image>() };
         var model = new OutGameItemViewModel(_herb.ItemName, HeldCount(_herb.Guid), _herb.ItemSprite);
         bagView.Refresh(model);
-        Console.Write($"9. Belongings menu: bag shows {bagView.itemName.text} x{bagView.count.text}");
+        Console.Write($"Belongings menu: bag shows {bagView.itemName.text} x{bagView.count.text}");
         model.Count.Value = 9;
         Console.Write($", count 9 shows x{bagView.count.text}");
         bagView.OnDisable();
@@ -388,7 +388,7 @@ internal static unsafe class Program
         };
         prompt.Awake();
         prompt.OnEnable();
-        Console.Write($"10. Key prompt: {prompt.actionName} shows {shown(prompt)}");
+        Console.Write($"Key prompt: {prompt.actionName} shows {shown(prompt)}");
         changeControls(prompt, "gamepad");
         Console.Write($", after the controls change {shown(prompt)}");
         prompt.OnDisable();
@@ -407,7 +407,7 @@ internal static unsafe class Program
             },
         };
         foreach (ItemDropInformation drop in table.Convert())
-            Console.WriteLine($"11. Drop table: {Name(new NativeGuid(drop.ItemId))} x{drop.Count} at chance {drop.Probability}");
+            Console.WriteLine($"Drop table: {Name(new NativeGuid(drop.ItemId))} x{drop.Count} at chance {drop.Probability}");
     }
 
     private static void PlayerItemSave()
@@ -420,8 +420,8 @@ internal static unsafe class Program
         IItemSaver saver = new PlayerItemSaveDataAccessor(status);
         string path = Path.Combine(Path.GetTempPath(), "ItemsHost.player-items.json");
         saver.Save(path);
-        Console.WriteLine($"12. Player item save: wrote {path}: {File.ReadAllText(path)}");
-        Console.WriteLine($"12. Player item save: a warehouse entry {JsonUtility.ToJson(new ItemSaveData(_potion.Guid, 1, 4))}");
+        Console.WriteLine($"Player item save: wrote {path}: {File.ReadAllText(path)}");
+        Console.WriteLine($"Player item save: a warehouse entry {JsonUtility.ToJson(new ItemSaveData(_potion.Guid, 1, 4))}");
     }
 
     private static void Mistake()

@@ -9,7 +9,7 @@ using Xunit;
 namespace ST.Items.View.Tests;
 
 /// <summary>
-/// The paths every job rests on: how a proxy meets the native runtime.
+/// The paths every part of the module rests on: how a proxy meets the native runtime.
 /// </summary>
 public class NativeCallTests
 {
