@@ -47,7 +47,6 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
         }
     }
 
-    #nullable enable
     public unsafe UnityEngine.UI.Image image
     {
         get
@@ -63,7 +62,6 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
         }
     }
 
-    #nullable enable
     public unsafe TMPro.TMP_Text itemName
     {
         get
@@ -78,7 +76,6 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
         }
     }
 
-    #nullable enable
     public unsafe UnityEngine.UI.Image kissImage
     {
         get
@@ -94,7 +91,6 @@ public class RefreshShortcutView : UnityEngine.MonoBehaviour
         }
     }
 
-    #nullable enable
     public unsafe UnityEngine.GameObject rootGameObject
     {
         get
